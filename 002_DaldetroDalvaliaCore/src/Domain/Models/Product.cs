@@ -1,0 +1,11 @@
+using Daldetro.Dalvalia.Core.Models;
+
+namespace Daldetro.Dalvalia.Core.Domain.Models
+{
+    public class Product : BaseModel
+    {
+        public string Code { get; set; }
+        public string Description { get; set; }
+        public string UnitCode { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Daldetro.Dalvalia.Core.Services.Interfaces
+{
+    /// <summary>
+    /// Contract for making a device beep.
+    /// </summary>
+    public interface IBeepService
+    {
+        void Beep();
+    }
+}

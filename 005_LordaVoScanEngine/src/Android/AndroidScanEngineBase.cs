@@ -1,0 +1,5 @@
+namespace LordaVo.ScanEngine.Android;
+
+public abstract class AndroidScanEngineBase : ScanEngineBase
+{
+}

@@ -1,0 +1,7 @@
+namespace LordaVo.ScanEngine
+{
+    public interface IScan
+    {
+        string Barcode { get; } 
+    }
+}
