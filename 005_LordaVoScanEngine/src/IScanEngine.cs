@@ -14,6 +14,11 @@ namespace LordaVo.ScanEngine
         Task Initialize();
         void Start();
         void Stop();
+        /// <summary>
+        /// Stops the engine only when no scan listeners remain, so one screen leaving does not cut off
+        /// scans for another that still listens.
+        /// </summary>
+        void StopIfNoOneIsListening();
         void AddScanListener(IScanListener scanListener);
         void RemoveScanListener(IScanListener scanListener);
         int ScanListenersCount { get; }

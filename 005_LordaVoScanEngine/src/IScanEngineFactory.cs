@@ -1,0 +1,7 @@
+namespace LordaVo.ScanEngine;
+
+public interface IScanEngineFactory
+{
+    IScanEngine CreateScanEngine();
+    IEnumerable<IScanEngine> GetAllCompatibleScanEngines();
+}

@@ -1,0 +1,6 @@
+namespace LordaVo.ScanEngine;
+
+public interface IScanListener
+{
+    void OnScan(IScan scan);
+}
