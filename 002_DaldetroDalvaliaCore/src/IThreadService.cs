@@ -1,8 +1,11 @@
+using System;
+using System.Threading.Tasks;
 using Microsoft.Maui.ApplicationModel;
 
 /// <summary>
 /// Wraps the MAUI main-thread helpers behind an interface so view models can marshal UI work
 /// without calling the static class directly.
+/// Runs work on the UI thread; the async form can be awaited until the action finishes.
 /// </summary>
 public interface IThreadService
 {

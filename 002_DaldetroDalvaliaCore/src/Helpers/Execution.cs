@@ -7,6 +7,7 @@ using Acr.UserDialogs;
 using MvvmCross;
 using Refit;
 using LordaVo.Android.Common.Services;
+using Daldetro.Dalvalia.Core.Services.Interfaces;
 
 namespace Daldetro.Dalvalia.Core.Helpers;
 

@@ -6,7 +6,7 @@ namespace Daldetro.Dalvalia.Core.Helpers
     /// </summary>
     public static class Humanizer
     {
-        public static string Humanize(DateTime then)
+        public static string Humanize(this DateTime then)
         {
             // Uses local time, so then must also be local; a future time gives negative parts.
             var timeSinceUpdate = DateTime.Now - then;

@@ -15,6 +15,9 @@ namespace Daldetro.Dalvalia.Core.Models
         Manual,
         Focussed,
         Selected,
-        Error
+        Error,
+        Valid,
+        Alert,
+        Confirm
     }
 }

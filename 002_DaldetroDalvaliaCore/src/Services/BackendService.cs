@@ -50,7 +50,7 @@ public class BackendService
             var results = new List<TDomain>();
 
             var done = false;
-            var request = new DownloadRequest<TContract>(transaction.Id);
+            var request = new DownloadRequest<TContract>(transaction.Id, null, 1000);
             while (!done)
             {
                 var data = await apiCall.Invoke(request);

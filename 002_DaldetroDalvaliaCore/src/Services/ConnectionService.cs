@@ -310,16 +310,16 @@ public class ConnectionService : IConnectionService
                 if (!isInitialAuthentication)
                 {
                     await ClearAllDataAndRestart();
-                    throw new AuthenticationFailedException(redo: true,
+                    throw new AuthenticationFailedException(clearedAllDataAndRestarted: true,
                         "Het is mislukt om dit apparaat te her-authenticeren (" + tokenResponse.Error + ")");
                 }
 
-                throw new AuthenticationFailedException(redo: false,
+                throw new AuthenticationFailedException(clearedAllDataAndRestarted: false,
                     "Het is mislukt om dit apparaat te authenticeren (" + tokenResponse.Error + ")");
             }
             else
             {
-                throw new AuthenticationFailedException(redo: false, tokenResponse.ErrorDescription ?? tokenResponse.Error);
+                throw new AuthenticationFailedException(clearedAllDataAndRestarted: false, tokenResponse.ErrorDescription ?? tokenResponse.Error);
             }
         }
     }

@@ -8,6 +8,10 @@ using Daldetro.Dalvalia.Core.Models;
 using Daldetro.Dalvalia.Core.Services.Interfaces;
 using LiteDB;
 using MvvmCross.Plugin.Messenger;
+using Barcode = Daldetro.Dalvalia.Core.Domain.Models.Barcode;
+using Department = Daldetro.Dalvalia.Core.Domain.Models.Department;
+using Product = Daldetro.Dalvalia.Core.Domain.Models.Product;
+using BarcodeType = Daldetro.Dalvalia.Core.Domain.Models.BarcodeType;
 
 namespace Daldetro.Dalvalia.Core.Services;
 

@@ -43,7 +43,7 @@ public class MainMenuViewModel : BaseViewModel
         {
             // Wrapped in Execution.Try so a failed user lookup leaves the name as "-" instead of
             // faulting the monitored task.
-            var result = await Execution.Try(() => { return _userCacheService.GetCurrentUser(); });
+            var result = await Execution.Try(() => { return _userCacheService.GetCurrentUser(); }, ExecutionPolicy.Default);
             UserFullname = result.GetDataOnSuccess()?.Name ?? "-";
 
             // UserFullname has a private setter without notification, so the change must be raised

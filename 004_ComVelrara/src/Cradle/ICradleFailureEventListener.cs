@@ -4,6 +4,10 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Velrara.Cradle {
+	// The interface itself, which the invoker and implementor below implement; it names Failure, so it is declared here.
+	public interface ICradleFailureEventListener : IJavaObject, IJavaPeerable {
+		void OnFailureEvent (global::Com.Velrara.Cradle.Failure p0, bool p1);
+	}
 	/// <summary>
 	/// Wraps a Java object that implements CradleFailureEventListener, so managed code can call it
 	/// through the interface.

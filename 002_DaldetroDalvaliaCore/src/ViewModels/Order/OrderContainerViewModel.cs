@@ -1,5 +1,4 @@
 using Daldetro.Dalvalia.Core.Domain.Models;
-using Daldetro.Dalvalia.Core.Domain.Repositories;
 using Daldetro.Dalvalia.Core.Helpers;
 using Daldetro.Dalvalia.Core.Models;
 using Daldetro.Dalvalia.Core.ViewModels.Core;

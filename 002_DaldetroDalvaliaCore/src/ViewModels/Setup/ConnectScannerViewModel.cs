@@ -5,7 +5,6 @@ using Galtelix.Auth.Contracts.AccessApi;
 using Daldetro.Dalvalia.Core.Services;
 using Daldetro.Dalvalia.Core.Services.Interfaces;
 using MvvmCross;
-using Daldetro.Dalvalia.Core.Services.Messages;
 using Daldetro.Dalvalia.Core.ViewModels.Settings;
 using Daldetro.Dalvalia.Core.ViewModels.Sync;
 using Daldetro.Dalvalia.Core.Models;

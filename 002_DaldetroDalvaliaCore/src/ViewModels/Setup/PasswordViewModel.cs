@@ -1,4 +1,3 @@
-using Daldetro.Dalvalia.Core.Domain.Repositories;
 using Daldetro.Dalvalia.Core.Helpers;
 using Daldetro.Dalvalia.Core.Models;
 using Daldetro.Dalvalia.Core.ViewModels.Core;
@@ -15,7 +14,7 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Setup;
 /// Asks for a four-digit PIN, checks it against the selected user's stored salted hash, then opens
 /// the main menu.
 /// </summary>
-public class PasswordViewModel : BaseViewModel, IMvxViewModel<PasswordViewOptions>
+public class PasswordViewModel : BaseViewModel<PasswordViewOptions>
 {
     public const string PINCODE_PANEL = "pincode";
 
@@ -106,7 +105,7 @@ public class PasswordViewModel : BaseViewModel, IMvxViewModel<PasswordViewOption
     /// <summary>
     /// Must run before any PIN check, since the hash and salt come from these options.
     /// </summary>
-    public void Prepare(PasswordViewOptions parameter)
+    public override void Prepare(PasswordViewOptions parameter)
     {
         _options = parameter;
     }

@@ -49,7 +49,7 @@ namespace Com.Velrara.Device.Configuration {
 		protected BluetoothSilentPairingWhitelisting (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register (".ctor", "()V", "")]
-		public BluetoothSilentPairingWhitelisting () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BluetoothSilentPairingWhitelisting () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already present when the runtime activates this managed peer for a Java
 			// object created on the Java side. Creating a second Java object here would leave that

@@ -6,6 +6,9 @@ public interface IProfile
 	string? BroadcastCategory { get; }
 	string? ExtraDataBarcodeType { get; }
 	string? ExtraDataBarcodeString { get; }
+	/// <summary>
+	/// Other members should be read only when this is true.
+	/// </summary>
 	bool IsValid { get; }
 	ScanEngineSettings ToSettings();
 }

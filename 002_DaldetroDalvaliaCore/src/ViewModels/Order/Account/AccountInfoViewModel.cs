@@ -134,9 +134,8 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Order.Account
                     SyncMode = SyncViewOptions.SyncModeType.SendAllAndClose
                 }))?.Success ?? false)
             {
-                // Passes busyCursor false because the sync screen has already shown its own
-                // progress.
-                await LogOff(busyCursor: false);
+                // Asks no confirmation: the user has already chosen to send and log off.
+                await LogOff(askForConfirmation: false);
             }
         }
 

@@ -9,7 +9,6 @@ using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using PropertyChanged;
 using LordaVo.Android.Common.Services;
-using LordaVo.ScanEngine.Abstractions;
 
 namespace Daldetro.Dalvalia.Core.ViewModels.Order.AddItem
 {

@@ -1,7 +1,6 @@
 using Daldetro.Dalvalia.Core.Domain.Models;
 using Daldetro.Dalvalia.Core.Helpers;
 using Daldetro.Dalvalia.Core.Models;
-using Daldetro.Dalvalia.Core.Models.Mapping;
 using Daldetro.Dalvalia.Core.Services.Interfaces;
 using Daldetro.Dalvalia.Core.ViewModels.Base;
 using Daldetro.Dalvalia.Core.ViewModels.Core;

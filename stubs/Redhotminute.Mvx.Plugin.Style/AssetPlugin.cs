@@ -1,0 +1,56 @@
+// Stand-in for Redhotminute.Mvx.Plugin.Style: the style plugin that keeps the app's named fonts
+// (with their tags) for the views. Loaded as an MvvmCross plugin, it registers IAssetPlugin.
+using MvvmCross.Plugin;
+using Redhotminute.Mvx.Plugin.Style.Shared.Models;
+
+namespace Redhotminute.Mvx.Plugin.Style.Shared.Models
+{
+    public class Font
+    {
+        public string? Name { get; set; }
+        public string? FontFilename { get; set; }
+        public string? FontPlatformName { get; set; }
+        public float Size { get; set; }
+        public float LineHeight { get; set; }
+        public float LineHeightMultiplier { get; set; }
+    }
+
+    public class FontTag
+    {
+        public FontTag(string originalFontName, string tag)
+        {
+            OriginalFontName = originalFontName;
+            Tag = tag;
+        }
+
+        public string OriginalFontName { get; }
+        public string Tag { get; }
+    }
+}
+
+namespace Redhotminute.Mvx.Plugin.Style.Shared.Plugin
+{
+    public interface IAssetPlugin
+    {
+        void AddFont(Font font, List<FontTag>? fontTags = null);
+    }
+
+    public class AssetPlugin : IAssetPlugin
+    {
+        private readonly Dictionary<string, (Font Font, List<FontTag> Tags)> _fonts = new();
+
+        public void AddFont(Font font, List<FontTag>? fontTags = null)
+        {
+            _fonts[font.Name ?? string.Empty] = (font, fontTags ?? new List<FontTag>());
+        }
+    }
+
+    [MvxPlugin]
+    public class Plugin : IMvxPlugin
+    {
+        public void Load()
+        {
+            global::MvvmCross.Mvx.IoCProvider.RegisterSingleton<IAssetPlugin>(new AssetPlugin());
+        }
+    }
+}
