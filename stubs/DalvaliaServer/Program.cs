@@ -160,7 +160,12 @@ var access = Guarded("/access/v1");
 access.MapDelete("/client/dalvalia", (HttpContext c, string clientId) =>
 {
     lock (gate)
-        return Me(c).ClientKeys.RemoveAll(k => k.ClientId == clientId) > 0 ? Results.NoContent() : Results.NotFound();
+    {
+        if (Me(c).ClientKeys.RemoveAll(k => k.ClientId == clientId) == 0)
+            return Results.NotFound();
+        Console.WriteLine($"CLIENT deleted {clientId} tenant={Me(c).Id}");
+        return Results.NoContent();
+    }
 });
 
 // ---- Dalvalia API ----
@@ -176,6 +181,7 @@ api.MapPost("/devices", (HttpContext c, AddDeviceRequest d) =>
             Id = d.DeviceId, SerialNumber = d.SerialNumber, Attribute = d.Attribute, Model = d.Model, OS = d.OS,
             OSVersion = d.OSVersion, Manufacturer = d.Manufacturer, AppVersion = d.AppVersion, CreatedAt = at, UpdatedAt = at,
         };
+    Console.WriteLine($"DEVICE added {d.DeviceId} serial={d.SerialNumber} tenant={Me(c).Id}");
     return Results.Ok();
 });
 
@@ -192,13 +198,19 @@ api.MapPut("/devices", (HttpContext c, UpdateDeviceRequest d) =>
         device.SerialNumber = d.SerialNumber;
         device.UpdatedAt = DateTime.UtcNow;
     }
+    Console.WriteLine($"DEVICE updated {d.DeviceId} tenant={Me(c).Id}");
     return Results.Ok();
 });
 
 api.MapDelete("/devices", (HttpContext c, string id) =>
 {
     lock (gate)
-        return Me(c).Devices.Remove(id) ? Results.NoContent() : Results.NotFound();
+    {
+        if (!Me(c).Devices.Remove(id))
+            return Results.NotFound();
+        Console.WriteLine($"DEVICE deleted {id} tenant={Me(c).Id}");
+        return Results.NoContent();
+    }
 });
 
 api.MapGet("/data/transactions/committed", (HttpContext c) =>
