@@ -22,7 +22,7 @@ public class HostConsole(HostPresenter presenter, TextWriter output)
         if (UserDialogs.Instance.IsWaiting)
         {
             UserDialogs.Instance.Answer(line);
-            await Settle(Task.Delay(50));
+            await Settle(() => Task.Delay(50));
             return true;
         }
         var parts = line.Trim().Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
@@ -38,27 +38,28 @@ public class HostConsole(HostPresenter presenter, TextWriter output)
                 output.WriteLine(Help);
                 return true;
             case "back":
-                var visible = presenter.Visible;
-                if (presenter.Visible.Count > 1 || visible.LastOrDefault()?.IsDialog == true)
-                    await presenter.Close(visible.Last().ViewModel);
+                await presenter.Back();
                 break;
             case "tab":
                 presenter.SwitchToTab(int.Parse(rest) - 1);
                 break;
             case "scan":
-                if (!HostPlatform.Scan(rest))
-                    output.WriteLine("Geen scanner actief (kies er een in Instellingen).");
-                await Settle(Task.Delay(50));
+                await Settle(() =>
+                {
+                    if (!HostPlatform.Scan(rest))
+                        output.WriteLine("Geen scanner actief (kies er een in Instellingen).");
+                    return Task.Delay(50);
+                });
                 break;
             case "set":
                 var field = rest.Split(' ', 2);
                 Set(field[0], field.Length > 1 ? field[1] : "");
                 break;
             case "pick":
-                await Settle(Pick(int.Parse(rest)));
+                await Settle(() => Pick(int.Parse(rest)));
                 break;
             default:
-                await Settle(Run(verb, rest));
+                await Settle(() => Run(verb, rest));
                 break;
         }
         Render();
@@ -151,10 +152,13 @@ public class HostConsole(HostPresenter presenter, TextWriter output)
         return Task.CompletedTask;
     }
 
-    /// <summary>Waits until the action is done, a dialog waits for an answer, or a while has passed.</summary>
-    private static async Task Settle(Task action)
+    /// <summary>Waits until the action is done, a dialog waits for an answer, another screen
+    /// shows, or a while has passed.</summary>
+    private async Task Settle(Func<Task> start)
     {
-        for (var waited = 0; waited < 15000 && !action.IsCompleted && !UserDialogs.Instance.IsWaiting; waited += 20)
+        var changes = presenter.Changes;
+        var action = start();
+        for (var waited = 0; waited < 15000 && !action.IsCompleted && !UserDialogs.Instance.IsWaiting && presenter.Changes == changes; waited += 20)
             await Task.Delay(20);
         if (action.IsFaulted)
             throw action.Exception!.InnerException!;

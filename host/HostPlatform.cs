@@ -33,7 +33,7 @@ public static class HostPlatform
         Mvx.IoCProvider.RegisterSingleton<IMvxViewPresenter>(presenter);
         UserDialogs.Instance.Out = output;
         Mvx.IoCProvider.RegisterSingleton<IUserDialogs>(UserDialogs.Instance);
-        Mvx.IoCProvider.RegisterSingleton<IBeepService>(new ConsoleBeepService(output));
+        Mvx.IoCProvider.RegisterSingleton<IBeepService>(ConsoleBeepService.Instance);
         Mvx.IoCProvider.RegisterSingleton<IDeviceService>(new MachineDeviceService());
         Mvx.IoCProvider.RegisterSingleton<IScanEngineFactory>(new AndroidScanEngineFactory());
         Mvx.IoCProvider.RegisterSingleton(Preferences.Default);
@@ -69,9 +69,11 @@ public static class HostPlatform
         return true;
     }
 
-    private sealed class ConsoleBeepService(TextWriter output) : IBeepService
+    /// <summary>The device's beep, written where the dialogs write.</summary>
+    public sealed class ConsoleBeepService : IBeepService
     {
-        public void Beep() => output.WriteLine("*piep*");
+        public static ConsoleBeepService Instance { get; } = new();
+        public void Beep() => UserDialogs.Instance.Out.WriteLine("*piep*");
     }
 
     private sealed class MachineDeviceService : IDeviceService

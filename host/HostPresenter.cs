@@ -39,6 +39,9 @@ public class HostPresenter : IMvxViewPresenter, IMainContainerView
     /// <summary>Fires when the screens change.</summary>
     public event Action? Changed;
 
+    /// <summary>How many times the screens have changed.</summary>
+    public int Changes { get; private set; }
+
     public List<Screen> Visible
     {
         get
@@ -75,7 +78,7 @@ public class HostPresenter : IMvxViewPresenter, IMainContainerView
             _stack.Add(screen);
             Appear(screen, created: true);
         }
-        Changed?.Invoke();
+        OnChanged();
         return Task.FromResult(true);
     }
 
@@ -94,32 +97,53 @@ public class HostPresenter : IMvxViewPresenter, IMainContainerView
             if (wasVisible && !screen.IsDialog)
                 Visible.ForEach(s => Appear(s, created: false));
         }
-        Changed?.Invoke();
+        OnChanged();
         return Task.FromResult(true);
+    }
+
+    /// <summary>The back key: closes the screen or dialog on top, unless it is the last one.</summary>
+    public Task<bool> Back()
+    {
+        Screen top;
+        lock (_stack)
+        {
+            if (_stack.Count < 2)
+                return Task.FromResult(false);
+            top = _stack[^1];
+        }
+        return Close(top.ViewModel);
     }
 
     /// <summary>The container's tab switch: the old tab is left, the new one entered.</summary>
     public void SwitchToTab(int index)
     {
-        var screen = Visible.LastOrDefault(s => s.Tabs.Count > 0);
+        Screen? screen;
+        lock (_stack)
+            screen = _stack.LastOrDefault(s => s.Tabs.Count > 0);
         if (screen == null || index < 0 || index >= screen.Tabs.Count)
             return;
         (screen.Shown as ITabViewModel)?.LeaveTab();
         screen.CurrentTab = index;
         (screen.Shown as ITabViewModel)?.EnterTab();
+        OnChanged();
+    }
+
+    private void OnChanged()
+    {
+        Changes++;
         Changed?.Invoke();
     }
 
     private List<IMvxViewModel> CreateTabs(IMvxViewModel viewModel)
     {
+        if (viewModel is OrderContainerViewModel or TrackAndTraceContainerViewModel)
+            Mvx.IoCProvider.RegisterSingleton<IMainContainerView>(this);
         List<IMvxViewModel> tabs = viewModel switch
         {
             OrderContainerViewModel => [Mvx.IoCProvider.IoCConstruct<AddItemViewModel>(), Mvx.IoCProvider.IoCConstruct<OrderOverviewViewModel>()],
             TrackAndTraceContainerViewModel => [Mvx.IoCProvider.IoCConstruct<ChangeStatusViewModel>(), Mvx.IoCProvider.IoCConstruct<TrackAndTraceOverviewViewModel>()],
             _ => []
         };
-        if (tabs.Count > 0)
-            Mvx.IoCProvider.RegisterSingleton<IMainContainerView>(this);
         if (tabs.FirstOrDefault() is IOrderAddItemViewModel addItem)
             Mvx.IoCProvider.RegisterSingleton(addItem);
         return tabs;

@@ -5,6 +5,7 @@ using Dalvalia.Host;
 var server = args.FirstOrDefault() ?? Environment.GetEnvironmentVariable(HostPlatform.ServerSetting);
 var presenter = await HostPlatform.Start(server, Console.Out);
 var console = new HostConsole(presenter, Console.Out);
+presenter.Changed += () => Console.WriteLine($"-- scherm: {presenter.Visible.LastOrDefault()?.Shown.GetType().Name}");
 Console.WriteLine(HostConsole.Help);
 console.Render();
 while (Console.ReadLine() is { } line)

@@ -4,6 +4,8 @@ using System.Net;
 using System.Net.Sockets;
 using Dalvalia.Host;
 using Microsoft.Maui.Storage;
+using LordaVo.ScanEngine;
+using MvvmCross;
 using MvvmCross.ViewModels;
 
 namespace Dalvalia.Tests;
@@ -66,6 +68,9 @@ public sealed class Device
     /// <summary>A new device, or the same device started again (its data kept).</summary>
     public static async Task<Device> Start(Backend backend, string? dataDirectory = null)
     {
+        // The device before this one stops listening to the scanner: broadcasts are the process's.
+        if (Mvx.IoCProvider?.TryResolve<IScanEngineService>(out var previous) == true)
+            previous.CurrentScanEngine?.Stop();
         Environment.SetEnvironmentVariable("ANDROID_BUILD_MANUFACTURER", "Velrara");
         Environment.SetEnvironmentVariable(FileSystem.AppDataDirectorySetting,
             dataDirectory ?? Path.Combine(Path.GetTempPath(), "dalvalia-device-" + Guid.NewGuid().ToString("N")));
@@ -73,6 +78,7 @@ public sealed class Device
         var device = new Device();
         device.Presenter = await HostPlatform.Start(backend.Url, TextWriter.Synchronized(Output));
         device.Console = new HostConsole(device.Presenter, TextWriter.Synchronized(Output));
+        device.Presenter.Changed += () => device._seen.AddRange(device.Presenter.Visible.Select(s => s.Shown));
         return device;
     }
 
@@ -103,11 +109,20 @@ public sealed class Device
 
     public IMvxViewModel Top => Presenter.Visible.Last().Shown;
 
+    private readonly List<IMvxViewModel> _seen = [];
+
+    /// <summary>The last view model of the type that has been on screen, even if closed since.</summary>
+    public async Task<T> Seen<T>() where T : IMvxViewModel
+    {
+        await WaitUntil(() => _seen.ToArray().OfType<T>().Any(), typeof(T).Name + " on screen");
+        return _seen.ToArray().OfType<T>().Last();
+    }
+
     public async Task<T> WaitFor<T>() where T : IMvxViewModel
     {
         for (var waited = 0; waited < 30000; waited += 25)
         {
-            if (Presenter.Visible.Select(s => s.Shown).OfType<T>().LastOrDefault() is { } found)
+            if (Presenter.Visible.SelectMany(s => new[] { s.ViewModel, s.Shown }).OfType<T>().LastOrDefault() is { } found)
                 return found;
             await Task.Delay(25);
         }

@@ -120,6 +120,7 @@ app.MapPost("/connect/token", async (HttpContext c) =>
         }),
         SigningCredentials = new SigningCredentials(signingKey, SecurityAlgorithms.RsaSha256),
     });
+    Console.WriteLine($"TOKEN issued {id} tenant={tenant.Id}");
     return Results.Json(new { access_token = token, token_type = "Bearer", expires_in = lifetime });
 });
 

@@ -19,6 +19,7 @@ public static class Preferences
     public static string? Get(string key, string? defaultValue, string sharedName) => Default.Get(key, defaultValue, sharedName);
     public static void Set(string key, string? value, string sharedName) => Default.Set(key, value, sharedName);
     public static void Clear(string sharedName) => Default.Clear(sharedName);
+    public static void Remove(string key, string sharedName) => Default.Remove(key, sharedName);
 }
 
 internal sealed class FilePreferences : IPreferences

@@ -19,6 +19,12 @@ public class TaskMonitor
         return new TaskMonitor(Observe(taskFactory));
     }
 
+    /// <summary>Observes a task that is already running.</summary>
+    public static TaskMonitor Create(Task task)
+    {
+        return Create(() => task);
+    }
+
     private static async Task Observe(Func<Task> taskFactory)
     {
         try

@@ -6,7 +6,7 @@ using Android.Runtime;
 
 namespace Android.Content
 {
-    public abstract class Context : Java.Lang.Object
+    public abstract partial class Context : Java.Lang.Object
     {
         // Broadcasts are the system's, not one context's: one registry for the process.
         private static readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> Registrations = new();
@@ -16,8 +16,10 @@ namespace Android.Content
             ArgumentNullException.ThrowIfNull(filter);
             if (receiver != null)
             {
+                // As Android does, a receiver registered again with the same filter is kept once.
                 lock (Registrations)
-                    Registrations.Add((this, receiver, filter));
+                    if (!Registrations.Any(r => r.Receiver == receiver && r.Filter.SameAs(filter)))
+                        Registrations.Add((this, receiver, filter));
             }
             return null;
         }
@@ -102,6 +104,9 @@ namespace Android.Content
             if (category != null)
                 _categories.Add(category);
         }
+
+        internal bool SameAs(IntentFilter other) =>
+            _actions.SetEquals(other._actions) && _categories.SetEquals(other._categories);
 
         /// <summary>Android's rule: the intent's action is one of the filter's, and each of the
         /// intent's categories is one of the filter's.</summary>

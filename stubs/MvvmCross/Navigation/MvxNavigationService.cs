@@ -14,7 +14,7 @@ public interface IMvxNavigationService
     Task<bool> Close(IMvxViewModel viewModel);
 }
 
-public class MvxNavigationService : IMvxNavigationService
+public partial class MvxNavigationService : IMvxNavigationService
 {
     /// <summary>Builds the view model by constructor injection, then as for an instance.</summary>
     public async Task<bool> Navigate(Type viewModelType, IMvxBundle? presentationBundle = null, CancellationToken cancellationToken = default)

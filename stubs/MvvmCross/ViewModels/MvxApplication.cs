@@ -76,7 +76,7 @@ public interface IMvxAppStart
     bool IsStarted { get; }
 }
 
-public class MvxAppStart<TViewModel> : IMvxAppStart where TViewModel : IMvxViewModel
+public partial class MvxAppStart<TViewModel> : IMvxAppStart where TViewModel : IMvxViewModel
 {
     private readonly IMvxNavigationService _navigationService;
 

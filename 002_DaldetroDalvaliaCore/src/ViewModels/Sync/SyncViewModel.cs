@@ -324,7 +324,7 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Sync
             }
 
             var result = await SyncLatestTransaction(transactionResult);
-            return result.Success ? Result<string>.SuccessResult(transactionResult.Data.Id) : result;
+            return result.Success ? Result<string>.SuccessResult(data: transactionResult.Data.Id) : result;
         }
 
         private async Task<Result<bool>> SyncItemContainers()

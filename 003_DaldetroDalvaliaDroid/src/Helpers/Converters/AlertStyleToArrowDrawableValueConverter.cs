@@ -13,7 +13,7 @@ namespace Daldetro.Dalvalia.Droid.Helpers.Converters
         /// </summary>
         protected override int Convert(AlertStyle value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value == AlertStyle.Success ? Resource.Drawable.ic_arrow_down_circle : Resource.Drawable.ic_arrow_up_circle;
+            return value == AlertStyle.Primary ? Resource.Drawable.ic_arrow_down_circle : Resource.Drawable.ic_arrow_up_circle;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Daldetro.Dalvalia.Droid.Helpers.Converters
 
         protected override int Convert(AlertStyle value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value == AlertStyle.Success ? _accentColor : _primaryColor;
+            return value == AlertStyle.Primary ? _accentColor : _primaryColor;
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Daldetro.Dalvalia.Droid.Helpers.Converters
             // added later, gets the default colour.
             switch (value)
             {
-                case VisualStyle.Warning: return _primaryColor;
+                case VisualStyle.Alert: return _primaryColor;
                 case VisualStyle.Error: return _accentColor;
                 default: return _defaultColor;
             }

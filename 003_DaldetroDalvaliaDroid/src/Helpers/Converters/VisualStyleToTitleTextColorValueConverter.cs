@@ -25,7 +25,7 @@ namespace Daldetro.Dalvalia.Droid.Helpers.Converters
             // text colour.
             switch (value)
             {
-                case VisualStyle.Warning: return _whiteColor;
+                case VisualStyle.Alert: return _whiteColor;
                 case VisualStyle.Error: return _whiteColor;
                 default: return _secondaryTextLightColor;
             }

@@ -23,8 +23,8 @@ namespace Daldetro.Dalvalia.Droid.Views.Core
         /// </summary>
         private Dictionary <MenuItemLayout, int> MenuItemLayouts = new Dictionary<MenuItemLayout, int>()
         {
-            { MenuItemLayout.Header, Resource.Layout.item_menu_header},
-            { MenuItemLayout.Default, Resource.Layout.item_menu_default}
+            { MenuItemLayout.StatusLayout, Resource.Layout.item_menu_header},
+            { MenuItemLayout.MenuItemNoImage, Resource.Layout.item_menu_default}
         };
 
         public override View OnCreateView(

@@ -5,7 +5,6 @@ using Android.Widget;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 using System;
 using Daldetro.Dalvalia.Core.ViewModels.Core;
-using Daldetro.Dalvalia.Droid.Extensions;
 using Daldetro.Dalvalia.Droid.Views._Base;
 
 namespace Daldetro.Dalvalia.Droid.Views.Core

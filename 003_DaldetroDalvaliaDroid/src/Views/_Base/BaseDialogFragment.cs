@@ -88,7 +88,7 @@ namespace Daldetro.Dalvalia.Droid.Views._Base
             // dialog.
             lp.Width = ViewGroup.LayoutParams.MatchParent;
 
-            if (dialogConfig.ScreenAnchor == ScreenAnchor.OverElement)
+            if (dialogConfig.ScreenAnchor == ScreenAnchor.None)
             {
                 Dialog.Window.SetGravity(GravityFlags.Top | GravityFlags.CenterHorizontal);
                 var viewAnchorService = Mvx.IoCProvider.Resolve<IPopupAnchorService>();

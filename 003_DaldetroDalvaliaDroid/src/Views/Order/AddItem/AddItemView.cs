@@ -18,7 +18,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.AddItem
     /// gesture binding.
     /// </summary>
     [SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Necessary for mvx gesture binding to work")]
-    [MvxTabLayoutPresentation(ViewPagerResourceId = Resource.Id.CONTROL_VIEWPAGER, Title = "Toevoegen", ActivityHostViewModelType = typeof(AddItemViewModel))]
+    [MvxTabLayoutPresentation(ViewPagerResourceId = Resource.Id.viewPager, Title = "Toevoegen", ActivityHostViewModelType = typeof(AddItemViewModel))]
     public class AddItemView : BaseFragment<AddItemViewModel>
     {
         CustomEditText _editTextItem;
@@ -102,7 +102,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.AddItem
             int colorPanel, colorTitle;
             switch (ViewModel.DepartmentStyle)
             {
-                case VisualStyle.Success:
+                case VisualStyle.Valid:
                     colorPanel = Context.GetColor(Resource.Color.primaryColor);
                     // -1 is an ARGB int with all bits set, which is opaque white, used for the
                     // title on the coloured panels.
@@ -132,7 +132,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.AddItem
             // Styles other than Warning and Error keep the default background.
             switch (ViewModel.ItemStyle)
             {
-                case VisualStyle.Warning:
+                case VisualStyle.Focussed:
                     EditTextItemDrawable = Resource.Drawable.rounded_editor_background_warning;
                     break;
                 case VisualStyle.Error:

@@ -16,7 +16,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.Overview
     /// Hosted as a tab page in the view pager of the activity that shows OrderOverviewViewModel;
     /// the tab title is the text shown on the tab.
     /// </summary>
-    [MvxTabLayoutPresentation(ViewPagerResourceId = Resource.Id.CONTROL_VIEWPAGER,
+    [MvxTabLayoutPresentation(ViewPagerResourceId = Resource.Id.viewPager,
         Title = "Bestelling", ActivityHostViewModelType = typeof(OrderOverviewViewModel))]
     public class OrderOverviewView : BaseFragment<OrderOverviewViewModel>
     {

@@ -98,7 +98,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.Overview
                 {
                     // Upload finished: status text and close button are shown, and there are no
                     // actions and no progress.
-                    case SyncViewModel.SyncViewLayoutStyle.Upload:
+                    case SyncViewModel.SyncViewLayoutStyle.SimpleSuccess:
                         _contentPanel.SetBackgroundResource(Resource.Color.primaryColor);
                         _actionsPanel.Visibility = ViewStates.Gone;
                         _labelSmallStatus.Visibility = ViewStates.Gone;
@@ -109,7 +109,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.Overview
                         break;
                     // Same as Upload, but the actions panel is shown so the user can choose to
                     // upload.
-                    case SyncViewModel.SyncViewLayoutStyle.OfferUpload:
+                    case SyncViewModel.SyncViewLayoutStyle.Success:
                         _contentPanel.SetBackgroundResource(Resource.Color.primaryColor);
                         _actionsPanel.Visibility = ViewStates.Visible;
                         _labelSmallStatus.Visibility = ViewStates.Gone;

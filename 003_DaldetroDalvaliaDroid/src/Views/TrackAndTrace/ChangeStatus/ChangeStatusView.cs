@@ -119,7 +119,7 @@ namespace Daldetro.Dalvalia.Droid.Views.TrackAndTrace.ChangeStatus
                     backgroundImage = Resource.Drawable.item_container_red_background;
                     break;
 
-                case VisualStyle.Warning:
+                case VisualStyle.Selected:
                     backgroundImage = Resource.Drawable.item_container_green_background;
                     break;
 
@@ -168,17 +168,17 @@ namespace Daldetro.Dalvalia.Droid.Views.TrackAndTrace.ChangeStatus
             int backgroundColor, contentColor;
             switch (ViewModel.StatusStyle)
             {
-                case VisualStyle.Success:
+                case VisualStyle.Selected:
                     backgroundColor = Context.GetColor(Resource.Color.success);
                     contentColor = Android.Graphics.Color.White.ToArgb();
                     break;
 
-                case VisualStyle.Warning:
+                case VisualStyle.Error:
                     backgroundColor = Context.GetColor(Resource.Color.brand_red);
                     contentColor = Android.Graphics.Color.White.ToArgb();
                     break;
 
-                case VisualStyle.Info:
+                case VisualStyle.Manual:
                 default:
                     backgroundColor = Context.GetColor(Resource.Color.daldetro_dark_blue);
                     contentColor = Context.GetColor(Resource.Color.greyDarkest);
