@@ -213,7 +213,8 @@ public class HostConsole(HostPresenter presenter, TextWriter output)
 
     private static IEnumerable<PropertyInfo> Properties(object target) =>
         target.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-            .Where(p => p.GetIndexParameters().Length == 0 && !Hidden.Contains(p.Name)
+            .Where(p => p.GetIndexParameters().Length == 0 && !Hidden.Contains(p.Name) && !p.PropertyType.Name.EndsWith("Service")
+                        && !typeof(Delegate).IsAssignableFrom(p.PropertyType) && !p.PropertyType.Name.StartsWith("TaskCompletionSource")
                         && p.DeclaringType?.Namespace?.StartsWith("MvvmCross") != true);
 
     private static object? Read(PropertyInfo property, object target)
