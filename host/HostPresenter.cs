@@ -82,13 +82,14 @@ public class HostPresenter : IMvxViewPresenter, IMainContainerView
         return Task.FromResult(true);
     }
 
-    /// <summary>Closes the screen of the view model; a new instance closes the shown one of its type.</summary>
+    /// <summary>Closes the screen of the view model; a new instance of a dialog closes the shown
+    /// dialog of its type.</summary>
     public Task<bool> Close(IMvxViewModel viewModel)
     {
         lock (_stack)
         {
             var screen = _stack.LastOrDefault(s => s.ViewModel == viewModel)
-                         ?? _stack.LastOrDefault(s => s.ViewModel.GetType() == viewModel.GetType());
+                         ?? _stack.LastOrDefault(s => s.IsDialog && s.ViewModel.GetType() == viewModel.GetType());
             if (screen == null)
                 return Task.FromResult(false);
             var wasVisible = Visible.Contains(screen);

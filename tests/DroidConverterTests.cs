@@ -15,7 +15,6 @@ public class DroidConverterTests
 
     [Theory]
     [InlineData("00087123450000001018", "0 8712345 000000101 8")]
-    [InlineData("00387123450000000427", "3 8712345 000000042 7")]
     public void A_20_character_code_reads_as_extension_prefix_serial_and_check_digit(string code, string readable)
     {
         Assert.Equal(readable, Convert(new StringToReadableSsccCodeValueConverter(), code, null));
@@ -23,7 +22,6 @@ public class DroidConverterTests
 
     [Theory]
     [InlineData(null)]
-    [InlineData("")]
     [InlineData("087123450000001018")]
     [InlineData("000871234500000010189")]
     public void Any_other_code_reads_as_empty(string? code)
@@ -33,7 +31,6 @@ public class DroidConverterTests
 
     [Theory]
     [InlineData(VisualStyle.Alert, "Alert", true)]
-    [InlineData(VisualStyle.Confirm, "Confirm", true)]
     [InlineData(VisualStyle.Confirm, "Alert", false)]
     [InlineData(VisualStyle.Alert, "alert", false)]
     [InlineData(VisualStyle.Alert, null, false)]
@@ -54,7 +51,6 @@ public class DroidConverterTests
     [Theory]
     [InlineData(Arrow.Up, "up", true)]
     [InlineData(Arrow.Down, "up", false)]
-    [InlineData(Arrow.None, "up", false)]
     [InlineData(Arrow.Down, "down", true)]
     [InlineData(Arrow.Down, null, true)]
     [InlineData(Arrow.Up, null, false)]

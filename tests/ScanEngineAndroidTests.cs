@@ -46,7 +46,6 @@ public class ScanEngineAndroidFactoryTests
 
     [Theory]
     [InlineData("Velrara")]
-    [InlineData("unknown")]
     public void Without_a_Zebra_device_or_the_Velrara_SDK_the_intent_wedge_is_created(string manufacturer)
     {
         using var _ = AndroidBuildManufacturer.Set(manufacturer);

@@ -1,7 +1,8 @@
 // Stand-in for Android's Activity (android.app.Activity) and the [Activity] attribute from which
 // Android's build writes the manifest's activity entries. Android makes and drives an activity: one
 // made in C# is a plain object, and each call that reaches Android's window or view system (the
-// lifecycle's base calls included) throws JavaVmUnavailableException.
+// lifecycle's base calls, the intent it was started with, Finish included) throws
+// JavaVmUnavailableException.
 using Android.Content.PM;
 using Android.OS;
 using Android.Views;
@@ -33,11 +34,19 @@ public class Activity : Android.Content.Context
 
     public View? CurrentFocus => throw JavaVm.Unavailable();
 
+    /// <summary>The intent that started the activity.</summary>
+    public Android.Content.Intent? Intent => throw JavaVm.Unavailable();
+
+    /// <summary>Closes the activity; Android then destroys it.</summary>
+    public void Finish() => throw JavaVm.Unavailable();
+
     public View? FindViewById(int id) => throw JavaVm.Unavailable();
 
     public T? FindViewById<T>(int id) where T : View => throw JavaVm.Unavailable();
 
     public virtual void SetContentView(int layoutResID) => throw JavaVm.Unavailable();
+
+    public virtual void SetContentView(View? view) => throw JavaVm.Unavailable();
 
     public void RunOnUiThread(Action action) => throw JavaVm.Unavailable();
 

@@ -20,6 +20,8 @@ public class Fragment : Java.Lang.Object
 
     public Android.Content.Res.Resources Resources => throw JavaVm.Unavailable();
 
+    public virtual void OnCreate(Bundle? savedInstanceState) => throw JavaVm.Unavailable();
+
     public virtual View? OnCreateView(LayoutInflater inflater, ViewGroup? container, Bundle? savedInstanceState) =>
         throw JavaVm.Unavailable();
 
@@ -28,6 +30,8 @@ public class Fragment : Java.Lang.Object
     public virtual void OnResume() => throw JavaVm.Unavailable();
 
     public virtual void OnPause() => throw JavaVm.Unavailable();
+
+    public virtual void OnDestroy() => throw JavaVm.Unavailable();
 }
 
 public class DialogFragment : Fragment
@@ -36,6 +40,11 @@ public class DialogFragment : Fragment
 
     /// <summary>The style resource of the dialog's window.</summary>
     public virtual int Theme => throw JavaVm.Unavailable();
+
+    /// <summary>Adds the dialog to <paramref name="manager"/> under <paramref name="tag"/> and shows it.</summary>
+    public void Show(FragmentManager? manager, string? tag) => throw JavaVm.Unavailable();
+
+    public void Dismiss() => throw JavaVm.Unavailable();
 }
 
 public abstract class FragmentManager : Java.Lang.Object

@@ -1,7 +1,9 @@
 // Stand-in for Android's Context (android.content.Context) and the ApplicationInfo it hands out.
 // The broadcast part is real and in-process, as the intent-wedge engine needs from its host: a
 // receiver registers with its IntentFilter, and SendBroadcast delivers the Intent, on the sender's
-// thread, to every receiver whose filter matches it.
+// thread, to every receiver whose filter matches it. An Intent for an activity (its class and
+// flags) is a plain object; starting that activity is Android's and throws
+// JavaVmUnavailableException.
 using Android.Runtime;
 
 namespace Android.Content
@@ -10,6 +12,18 @@ namespace Android.Content
     {
         // Broadcasts are the system's, not one context's: one registry for the process.
         private static readonly List<(Context Context, BroadcastReceiver Receiver, IntentFilter Filter)> Registrations = new();
+
+        protected Context()
+        {
+        }
+
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer)
+            : base(javaReference, transfer)
+        {
+        }
+
+        /// <summary>Starts the activity that the intent names.</summary>
+        public void StartActivity(Intent? intent) => throw Java.Interop.JavaVm.Unavailable();
 
         public Intent? RegisterReceiver(BroadcastReceiver? receiver, IntentFilter? filter)
         {
@@ -52,6 +66,14 @@ namespace Android.Content
         public abstract void OnReceive(Context? context, Intent? intent);
     }
 
+    /// <summary>How a started activity joins the task (android.content.Intent.FLAG_ACTIVITY_*).</summary>
+    [Flags]
+    public enum ActivityFlags
+    {
+        ClearTask = 0x8000,
+        NewTask = 0x10000000,
+    }
+
     [Flags]
     public enum ReceiverFlags
     {
@@ -62,13 +84,28 @@ namespace Android.Content
     {
         private readonly HashSet<string> _categories = new();
         private readonly Dictionary<string, string?> _extras = new();
+        // The activity class and the flags, for Android to act on when the intent is started.
+        private readonly Type? _componentType;
+        private ActivityFlags _flags;
 
         public Intent(string? action)
         {
             Action = action;
         }
 
+        /// <summary>An intent for the component <paramref name="type"/> (an activity class) of the app.</summary>
+        public Intent(Context? packageContext, Type? type)
+        {
+            _componentType = type;
+        }
+
         public string? Action { get; }
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            _flags |= flags;
+            return this;
+        }
 
         public ICollection<string>? Categories => _categories.Count == 0 ? null : _categories.ToList();
 

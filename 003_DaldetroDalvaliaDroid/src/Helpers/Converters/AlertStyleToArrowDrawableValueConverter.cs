@@ -9,7 +9,7 @@ namespace Daldetro.Dalvalia.Droid.Helpers.Converters
     public class AlertStyleToArrowDrawableValueConverter : MvxValueConverter<AlertStyle, int>
     {
         /// <summary>
-        /// Only Success gives the down arrow. Every other style gets the up arrow.
+        /// Only Primary gives the down arrow. Every other style gets the up arrow.
         /// </summary>
         protected override int Convert(AlertStyle value, Type targetType, object parameter, CultureInfo culture)
         {

@@ -24,7 +24,7 @@ namespace Daldetro.Dalvalia.Droid.Helpers.Converters
 
         protected override int Convert(VisualStyle value, Type targetType, object parameter, CultureInfo culture)
         {
-            // Warning maps to primary and Error maps to accent. Any other style, including values
+            // Alert maps to primary and Error maps to accent. Any other style, including values
             // added later, gets the default colour.
             switch (value)
             {

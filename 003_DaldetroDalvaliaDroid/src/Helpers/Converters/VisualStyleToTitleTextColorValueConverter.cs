@@ -21,7 +21,7 @@ namespace Daldetro.Dalvalia.Droid.Helpers.Converters
 
         protected override int Convert(VisualStyle value, Type targetType, object parameter, CultureInfo culture)
         {
-            // Both Warning and Error get white titles. Every other style uses the secondary light
+            // Both Alert and Error get white titles. Every other style uses the secondary light
             // text colour.
             switch (value)
             {

@@ -129,7 +129,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.AddItem
             _editTextItem.HideKeyboard();
 
             int EditTextItemDrawable = Resource.Drawable.rounded_editor_background;
-            // Styles other than Warning and Error keep the default background.
+            // Styles other than Focussed and Error keep the default background.
             switch (ViewModel.ItemStyle)
             {
                 case VisualStyle.Focussed:

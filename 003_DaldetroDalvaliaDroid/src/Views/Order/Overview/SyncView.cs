@@ -96,7 +96,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.Overview
 
                 switch (style)
                 {
-                    // Upload finished: status text and close button are shown, and there are no
+                    // Sending finished: status text and close button are shown, and there are no
                     // actions and no progress.
                     case SyncViewModel.SyncViewLayoutStyle.SimpleSuccess:
                         _contentPanel.SetBackgroundResource(Resource.Color.primaryColor);
@@ -107,7 +107,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.Overview
                         _progressIcon.SetImageResource(Resource.Drawable.ic_sync_complete);
                         _closeButton.Visibility = ViewStates.Visible;
                         break;
-                    // Same as Upload, but the actions panel is shown so the user can choose to
+                    // Same as SimpleSuccess, but the actions panel is shown so the user can choose to
                     // upload.
                     case SyncViewModel.SyncViewLayoutStyle.Success:
                         _contentPanel.SetBackgroundResource(Resource.Color.primaryColor);

@@ -103,7 +103,7 @@ namespace Daldetro.Dalvalia.Droid.Views.TrackAndTrace.ChangeStatus
         }
 
         /// <summary>
-        /// Maps a style to a background drawable: Error is red, Warning is green, and every other
+        /// Maps a style to a background drawable: Error is red, Selected is green, and every other
         /// value keeps the default background. Used for both the item container field and the
         /// department field.
         /// </summary>
@@ -154,7 +154,7 @@ namespace Daldetro.Dalvalia.Droid.Views.TrackAndTrace.ChangeStatus
         }
 
         /// <summary>
-        /// Colours the status panel and title. Success and Warning use white text; Info and any
+        /// Colours the status panel and title. Selected and Error use white text; Manual and any
         /// unlisted style fall back to dark blue with dark grey text. Returns early when the views
         /// are gone or the fragment is detached from its context.
         /// </summary>
