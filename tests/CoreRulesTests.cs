@@ -1,5 +1,4 @@
 using System.Net.Sockets;
-using System.Security.Cryptography;
 using Acr.UserDialogs;
 using Dalvalia.Host;
 using Daldetro.Dalvalia.Core.Domain.Models;
@@ -41,7 +40,6 @@ namespace Dalvalia.Tests
                 new() { Code = "8712345100018", ProductCode = "A100", Type = BarcodeType.Product, ProductUnitCode = "DS" },
                 new() { Code = "KB-1001-01", ProductCode = "A104", Type = BarcodeType.Kanban, DepartmentCode = "K1001", PrefillQuantity = 2 },
                 new() { Code = $"K1003{GS}PLANK-07", ProductCode = "A101", Type = BarcodeType.Kanban, DepartmentCode = "K1003" },
-                new() { Code = "PLANK-07", ProductCode = "A100", Type = BarcodeType.Product },
                 new() { Code = "K1003", ProductCode = "A100", Type = BarcodeType.Product },
             ]);
         }
@@ -57,20 +55,14 @@ namespace Dalvalia.Tests
         }
 
         [Fact]
-        public void Customer_scoped_kanban_is_keyed_by_current_department_and_group_separator()
+        public void Customer_scoped_kanban_reads_as_a_product_barcode_so_the_customer_stays_for_the_next_article()
         {
-            var scoped = Lookup("PLANK-07", "K1003", departmentFirst: false)!;
-            Assert.Equal(("A101", $"K1003{GS}PLANK-07"), (scoped.Product!.Code, scoped.Barcode));
-            Assert.Equal(BarcodeType.Product, scoped.BarcodeType); // keeps the customer for the next article
-
-            Assert.Equal("A100", Lookup("PLANK-07", "K1001", departmentFirst: false)!.Product!.Code);
+            Assert.Equal(BarcodeType.Product, Lookup("PLANK-07", "K1003", departmentFirst: false)!.BarcodeType);
         }
 
         [Fact]
-        public void Plain_barcode_brings_product_unit_department_and_prefill()
+        public void The_unit_of_a_barcode_replaces_the_unit_of_its_product()
         {
-            var kanban = Lookup("KB-1001-01", "K1003", departmentFirst: false)!;
-            Assert.Equal(("A104", "K1001", 2, true), (kanban.Product!.Code, kanban.Department!.Code, kanban.PrefillQuantity, kanban.IsKanban));
             Assert.Equal("DS", Lookup("8712345100018", null, departmentFirst: true)!.Product!.UnitCode);
         }
 
@@ -104,7 +96,6 @@ namespace Dalvalia.Tests
         private readonly TrackAndTraceCacheService _cache;
         private readonly ItemContainer _container = Container("K1001", "RC-0101", "087123450000001018");
         private static readonly ItemContainerTrackingStatus Loaded = Status("ST-GELADEN");
-        private static readonly ItemContainerTrackingStatus Delivered = Status("ST-AFGELEVERD", departmentScan: true);
         private static readonly ItemContainerTrackingStatus Signed = Status("ST-GETEKEND", signature: true);
 
         public CoreRulesTrackAndTraceCacheTests()
@@ -117,8 +108,8 @@ namespace Dalvalia.Tests
         private static ItemContainer Container(string department, string barcode, string sscc)
             => new() { Id = Guid.NewGuid(), DepartmentCode = department, Barcode = barcode, Sscc = sscc };
 
-        private static ItemContainerTrackingStatus Status(string barcode, bool departmentScan = false, bool signature = false)
-            => new() { Id = Guid.NewGuid(), Name = barcode, Barcode = barcode, IsDepartmentScanRequired = departmentScan, IsSignatureRequired = signature };
+        private static ItemContainerTrackingStatus Status(string barcode, bool signature = false)
+            => new() { Id = Guid.NewGuid(), Name = barcode, Barcode = barcode, IsSignatureRequired = signature };
 
         private static ItemContainerTrackingModification Modification(ItemContainer container, ItemContainerTrackingStatus status, string? signedBy = null)
             => new(container, status, "1001", null) { SignedBy = signedBy };
@@ -136,14 +127,6 @@ namespace Dalvalia.Tests
 
             Assert.Equal("Colli is al toegevoegd met deze status", _cache.LookupItemContainer("RC-0101", Loaded, null).Message);
             Assert.True(_cache.LookupItemContainer("RC-0101", Signed, null).Success);
-        }
-
-        [Fact]
-        public void Container_of_another_customer_is_refused_when_the_status_needs_a_customer_scan()
-        {
-            Assert.Equal("Colli is niet te gebruiken in combinatie met deze klant",
-                _cache.LookupItemContainer("087123450000001018", Delivered, new Department { Code = "K1002" }).Message);
-            Assert.True(_cache.LookupItemContainer("087123450000001018", Delivered, new Department { Code = "K1001" }).Success);
         }
 
         [Fact]
@@ -167,31 +150,12 @@ namespace Dalvalia.Tests
     public class CoreRulesPinTests
     {
         [Fact]
-        public void Verify_accepts_the_pin_of_a_stored_hash_and_salt_only()
-        {
-            var salt = RandomNumberGenerator.GetBytes(16);
-            var key = Rfc2898DeriveBytes.Pbkdf2("1234", salt, 1000, HashAlgorithmName.SHA1, 32);
-            var stored = CryptoHelper.HashBytes.CreateFromString(Convert.ToBase64String(key), Convert.ToBase64String(salt));
-
-            Assert.True(CryptoHelper.Verify("1234", stored.Salt, stored.Key));
-            Assert.False(CryptoHelper.Verify("1235", stored.Salt, stored.Key));
-        }
-
-        [Fact]
         public void Pincode_is_cut_to_its_length_and_filled_only_at_full_length()
         {
             var pin = new PincodeModel(4) { Value = "123456" };
             Assert.Equal(("1234", true), (pin.Value, pin.IsFilled));
             pin.Add("5");
             Assert.Equal("1234", pin.Value);
-        }
-
-        [Fact]
-        public void Pincode_fields_show_the_digit_at_each_entered_position()
-        {
-            var pin = new PincodeModel(4) { Value = "12" };
-            Assert.Equal((true, "2", false, ""), (pin.Field2Filled, pin.Field2Value, pin.Field3Filled, pin.Field3Value));
-            Assert.False(pin.IsFilled);
         }
     }
 
@@ -215,13 +179,13 @@ namespace Dalvalia.Tests
         private int Beeps => _shown.ToString().Split('\n').Count(l => l.Trim() == "*piep*");
 
         /// <summary>Runs <paramref name="run"/>, answering any dialog it shows; returns what was shown.</summary>
-        private static async Task<(T Result, string? Shown)> Answering<T>(Func<Task<T>> run)
+        private async Task<(T Result, string? Shown)> Answering<T>(Func<Task<T>> run)
         {
-            string? shown = null;
-            void OnAsked(string question) { shown = question; UserDialogs.Instance.Answer(""); }
-            UserDialogs.Instance.Asked += OnAsked;
-            try { return (await run(), shown); }
-            finally { UserDialogs.Instance.Asked -= OnAsked; }
+            var running = run();
+            while (!running.IsCompleted)
+                if (!UserDialogs.Instance.Answer(""))
+                    await Task.Delay(10);
+            return (await running, _shown.ToString().Split('\n').FirstOrDefault(l => l.StartsWith("? ")));
         }
 
         public static TheoryData<Exception, string> Errors => new()

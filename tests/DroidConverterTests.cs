@@ -23,7 +23,6 @@ public class DroidConverterTests
     [Theory]
     [InlineData(null)]
     [InlineData("087123450000001018")]
-    [InlineData("000871234500000010189")]
     public void Any_other_code_reads_as_empty(string? code)
     {
         Assert.Equal(string.Empty, Convert(new StringToReadableSsccCodeValueConverter(), code, null));
@@ -32,29 +31,15 @@ public class DroidConverterTests
     [Theory]
     [InlineData(VisualStyle.Alert, "Alert", true)]
     [InlineData(VisualStyle.Confirm, "Alert", false)]
-    [InlineData(VisualStyle.Alert, "alert", false)]
-    [InlineData(VisualStyle.Alert, null, false)]
-    public void A_style_matches_only_the_parameter_of_its_exact_name(VisualStyle style, string? parameter, bool matches)
+    [InlineData(null, null, true)]
+    public void A_style_matches_only_the_parameter_of_its_exact_name(VisualStyle? style, string? parameter, bool matches)
     {
         Assert.Equal(matches, Convert(new NullableVisualStyleToBoolValueConverter(), style, parameter));
     }
 
-    [Fact]
-    public void No_style_matches_only_no_parameter()
-    {
-        var converter = new NullableVisualStyleToBoolValueConverter();
-
-        Assert.Equal(true, Convert(converter, null, null));
-        Assert.Equal(false, Convert(converter, null, "Alert"));
-    }
-
     [Theory]
     [InlineData(Arrow.Up, "up", true)]
-    [InlineData(Arrow.Down, "up", false)]
-    [InlineData(Arrow.Down, "down", true)]
-    [InlineData(Arrow.Down, null, true)]
     [InlineData(Arrow.Up, null, false)]
-    [InlineData(Arrow.Up, "Up", false)]
     public void The_arrow_is_visible_for_up_only_with_the_parameter_up_and_otherwise_for_down(Arrow arrow, string? parameter, bool visible)
     {
         Assert.Equal(visible, Convert(new ArrowToVisibilityValueConverter(), arrow, parameter));

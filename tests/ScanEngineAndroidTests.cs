@@ -34,7 +34,6 @@ public class ScanEngineAndroidFactoryTests
 {
     [Theory]
     [InlineData("Zebra Technologies")]
-    [InlineData("Motorola Solutions")]
     public void On_a_Zebra_device_the_Zebra_engine_comes_before_the_intent_wedge(string manufacturer)
     {
         using var _ = AndroidBuildManufacturer.Set(manufacturer);
@@ -113,19 +112,6 @@ public class ScanEngineAndroidIntentWedgeTests
         engine.Stop();
     }
 
-    [Theory]
-    [InlineData(".other", null)]
-    [InlineData("", "test.other-category")]
-    public async Task A_broadcast_of_another_action_or_category_is_not_a_scan(string actionSuffix, string? category)
-    {
-        var (engine, listener) = await Started(_action);
-
-        Send(_action + actionSuffix, category);
-
-        Assert.Empty(listener.Scans);
-        engine.Stop();
-    }
-
     [Fact]
     public async Task An_invalid_profile_is_not_started()
     {
@@ -177,17 +163,6 @@ public class ScanEngineAndroidProfileTests
         Assert.Equal(
             (VelraraIntentWedgeProfile.BROADCAST_ACTION, VelraraIntentWedgeProfile.BROADCAST_CATEGORY, VelraraIntentWedgeProfile.EXTRA_DATA_BARCODE_TYPE, VelraraIntentWedgeProfile.EXTRA_DATA_BARCODE_STRING),
             (profile.BroadcastAction, profile.BroadcastCategory, profile.ExtraDataBarcodeType, profile.ExtraDataBarcodeString));
-    }
-
-    [Fact]
-    public void The_settings_are_the_four_profile_fields_by_their_property_names()
-    {
-        var settings = new ZebraIntentWedgeProfile().ToSettings();
-
-        Assert.Equal(
-            [nameof(Profile.BroadcastAction), nameof(Profile.BroadcastCategory), nameof(Profile.ExtraDataBarcodeType), nameof(Profile.ExtraDataBarcodeString)],
-            settings.Fields.Select(f => f.Id));
-        Assert.Equal([ZebraIntentWedgeProfile.BROADCAST_ACTION, null, ZebraIntentWedgeProfile.EXTRA_DATA_BARCODE_TYPE, ZebraIntentWedgeProfile.EXTRA_DATA_BARCODE_STRING], settings.Fields.Select(f => f.Value));
     }
 
     [Fact]

@@ -40,12 +40,6 @@ public class UserDialogs : IUserDialogs
 
     public TextWriter Out { get; set; } = Console.Out;
 
-    /// <summary>The question that waits for an answer, if any.</summary>
-    public string? Question { get; private set; }
-
-    /// <summary>Fires when a dialog starts waiting for an answer.</summary>
-    public event Action<string>? Asked;
-
     public bool IsWaiting => _pending != null;
 
     /// <summary>Hands the next input line to the dialog that waits for one; false when none waits.</summary>
@@ -56,7 +50,6 @@ public class UserDialogs : IUserDialogs
         {
             pending = _pending;
             _pending = null;
-            Question = null;
         }
         return pending?.TrySetResult(line) ?? false;
     }
@@ -111,10 +104,8 @@ public class UserDialogs : IUserDialogs
         {
             _pending?.TrySetResult(string.Empty);
             _pending = pending;
-            Question = question;
         }
         Out.WriteLine($"? {question}");
-        Asked?.Invoke(question);
         return pending.Task;
     }
 }

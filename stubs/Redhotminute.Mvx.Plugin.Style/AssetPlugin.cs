@@ -1,5 +1,6 @@
-// Stand-in for Redhotminute.Mvx.Plugin.Style: the style plugin that keeps the app's named fonts
-// (with their tags) for the views. Loaded as an MvvmCross plugin, it registers IAssetPlugin.
+// Stand-in for Redhotminute.Mvx.Plugin.Style: the style plugin the app hands its named fonts (with
+// their tags) to; nothing here draws text, so it keeps none. Loaded as an MvvmCross plugin, it
+// registers IAssetPlugin.
 using MvvmCross.Plugin;
 using Redhotminute.Mvx.Plugin.Style.Shared.Models;
 
@@ -19,12 +20,7 @@ namespace Redhotminute.Mvx.Plugin.Style.Shared.Models
     {
         public FontTag(string originalFontName, string tag)
         {
-            OriginalFontName = originalFontName;
-            Tag = tag;
         }
-
-        public string OriginalFontName { get; }
-        public string Tag { get; }
     }
 }
 
@@ -37,11 +33,8 @@ namespace Redhotminute.Mvx.Plugin.Style.Shared.Plugin
 
     public class AssetPlugin : IAssetPlugin
     {
-        private readonly Dictionary<string, (Font Font, List<FontTag> Tags)> _fonts = new();
-
         public void AddFont(Font font, List<FontTag>? fontTags = null)
         {
-            _fonts[font.Name ?? string.Empty] = (font, fontTags ?? new List<FontTag>());
         }
     }
 

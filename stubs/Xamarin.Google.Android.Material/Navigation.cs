@@ -1,5 +1,5 @@
 // Stand-in for Material's navigation bars (com.google.android.material.navigation.NavigationBarView,
-// bottomnavigation.BottomNavigationView), badge (badge.BadgeDrawable) and tabs (tabs.TabLayout).
+// bottomnavigation.BottomNavigationView) and badge (badge.BadgeDrawable).
 // They live in Android's view system: each call on one throws JavaVmUnavailableException.
 using Android.Graphics;
 using Android.Graphics.Drawables;
@@ -73,17 +73,5 @@ namespace Google.Android.Material.Badge
         public void ClearNumber() => throw JavaVm.Unavailable();
 
         public void SetVisible(bool visible) => throw JavaVm.Unavailable();
-    }
-}
-
-namespace Google.Android.Material.Tabs
-{
-    /// <summary>A row of tabs. The Android head imports the namespace and calls none of its members.</summary>
-    public class TabLayout : FrameLayout
-    {
-        protected TabLayout(IntPtr javaReference, JniHandleOwnership transfer)
-            : base(javaReference, transfer)
-        {
-        }
     }
 }

@@ -84,10 +84,6 @@ namespace Android.Content
     {
         private readonly HashSet<string> _categories = new();
         private readonly Dictionary<string, string?> _extras = new();
-        // The activity class and the flags, for Android to act on when the intent is started.
-        private readonly Type? _componentType;
-        private ActivityFlags _flags;
-
         public Intent(string? action)
         {
             Action = action;
@@ -96,14 +92,12 @@ namespace Android.Content
         /// <summary>An intent for the component <paramref name="type"/> (an activity class) of the app.</summary>
         public Intent(Context? packageContext, Type? type)
         {
-            _componentType = type;
         }
 
         public string? Action { get; }
 
         public Intent AddFlags(ActivityFlags flags)
         {
-            _flags |= flags;
             return this;
         }
 

@@ -9,8 +9,6 @@ namespace MvvmCross.IoC;
 
 public interface IMvxIoCProvider
 {
-    bool CanResolve<T>() where T : class;
-    bool CanResolve(Type type);
     T Resolve<T>() where T : class;
     object Resolve(Type type);
     bool TryResolve<T>([MaybeNullWhen(false)] out T resolved) where T : class;
@@ -18,7 +16,6 @@ public interface IMvxIoCProvider
     object IoCConstruct(Type type);
 
     void RegisterSingleton<TInterface>(TInterface instance) where TInterface : class;
-    void RegisterSingleton<TInterface>(Func<TInterface> constructor) where TInterface : class;
     /// <summary>Lazy singleton: <paramref name="constructor"/> runs once, on the first resolve.</summary>
     void RegisterSingleton(Type interfaceType, Func<object> constructor);
     void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface;
@@ -26,8 +23,6 @@ public interface IMvxIoCProvider
     void ConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface;
     /// <summary>Factory: <paramref name="constructor"/> runs on every resolve.</summary>
     void RegisterType<TInterface>(Func<TInterface> constructor) where TInterface : class;
-    /// <summary>A new <typeparamref name="TTo"/>, built by constructor injection, on every resolve.</summary>
-    void RegisterType<TFrom, TTo>() where TFrom : class where TTo : class, TFrom;
 }
 
 public sealed class MvxIoCProvider : MvxSingleton<IMvxIoCProvider>, IMvxIoCProvider
@@ -40,8 +35,6 @@ public sealed class MvxIoCProvider : MvxSingleton<IMvxIoCProvider>, IMvxIoCProvi
     /// <summary>Makes a fresh, empty container and sets it as <see cref="Mvx.IoCProvider"/>,
     /// <c>MvxIoCProvider.Instance</c> and <c>MvxSingleton&lt;IMvxIoCProvider&gt;.Instance</c>.</summary>
     public static IMvxIoCProvider Initialize() => new MvxIoCProvider();
-
-    public bool CanResolve<T>() where T : class => CanResolve(typeof(T));
 
     public bool CanResolve(Type type)
     {
@@ -102,9 +95,6 @@ public sealed class MvxIoCProvider : MvxSingleton<IMvxIoCProvider>, IMvxIoCProvi
     public void RegisterSingleton<TInterface>(TInterface instance) where TInterface : class
         => Register(typeof(TInterface), () => instance);
 
-    public void RegisterSingleton<TInterface>(Func<TInterface> constructor) where TInterface : class
-        => RegisterSingleton(typeof(TInterface), constructor);
-
     public void RegisterSingleton(Type interfaceType, Func<object> constructor)
         => Register(interfaceType, new LazySingleton(constructor).Get);
 
@@ -119,9 +109,6 @@ public sealed class MvxIoCProvider : MvxSingleton<IMvxIoCProvider>, IMvxIoCProvi
 
     public void RegisterType<TInterface>(Func<TInterface> constructor) where TInterface : class
         => Register(typeof(TInterface), constructor);
-
-    public void RegisterType<TFrom, TTo>() where TFrom : class where TTo : class, TFrom
-        => Register(typeof(TFrom), () => IoCConstruct(typeof(TTo)));
 
     private void Register(Type type, Func<object?> resolver)
     {

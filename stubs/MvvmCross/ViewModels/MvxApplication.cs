@@ -73,7 +73,6 @@ public interface IMvxAppStart
 {
     /// <summary>Shows the first screen; the task completes when the presenter has shown it.</summary>
     Task Start(object? hint = null);
-    bool IsStarted { get; }
 }
 
 public partial class MvxAppStart<TViewModel> : IMvxAppStart where TViewModel : IMvxViewModel
@@ -85,11 +84,8 @@ public partial class MvxAppStart<TViewModel> : IMvxAppStart where TViewModel : I
         _navigationService = navigationService;
     }
 
-    public bool IsStarted { get; private set; }
-
     public Task Start(object? hint = null)
     {
-        IsStarted = true;
         return _navigationService.Navigate(typeof(TViewModel));
     }
 }

@@ -77,12 +77,3 @@ namespace Com.Velrara.Decode.Configuration
         }
     }
 }
-
-namespace Com.Velrara.Decode.Symbology
-{
-    /// <summary>The Velrara engine imports the SDK's symbology namespace without naming a type of
-    /// it; this keeps the namespace present.</summary>
-    internal static class NamespaceMarker
-    {
-    }
-}

@@ -1,6 +1,5 @@
 using Com.Velrara.Decode;
 using Com.Velrara.Decode.Configuration;
-using Com.Velrara.Decode.Symbology;
 using Com.Velrara.Device;
 using Com.Velrara.Device.Configuration;
 using Com.Velrara.Device.Info;

@@ -17,12 +17,8 @@ public interface IMvxAndroidBindingContext
 /// <summary>The binding context of an activity or fragment, which binds to the view's view model.</summary>
 public class MvxAndroidBindingContext : IMvxAndroidBindingContext
 {
-    // The view whose view model the bindings read, for Android's binding to use.
-    private readonly IMvxAndroidView _view;
-
     public MvxAndroidBindingContext(IMvxAndroidView view)
     {
-        _view = view;
     }
 }
 

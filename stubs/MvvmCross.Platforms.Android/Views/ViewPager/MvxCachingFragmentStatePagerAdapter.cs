@@ -26,13 +26,11 @@ namespace MvvmCross.Platforms.Android.Views.ViewPager
 
     public class MvxCachingFragmentStatePagerAdapter : PagerAdapter
     {
-        private readonly FragmentManager _fragmentManager;
         private readonly List<MvxViewPagerFragmentInfo> _fragmentInfos;
         private readonly Dictionary<int, Fragment> _fragments = new();
 
         public MvxCachingFragmentStatePagerAdapter(FragmentManager fragmentManager, List<MvxViewPagerFragmentInfo> fragmentInfos)
         {
-            _fragmentManager = fragmentManager;
             _fragmentInfos = fragmentInfos;
         }
 

@@ -6,10 +6,7 @@ public abstract class MvxMessage
 {
     protected MvxMessage(object sender)
     {
-        Sender = sender;
     }
-
-    public object Sender { get; }
 }
 
 public interface IMvxMessenger

@@ -7,7 +7,6 @@ using Daldetro.Dalvalia.Droid.Controls;
 using Daldetro.Dalvalia.Droid.Views._Base;
 using System;
 using System.Diagnostics.CodeAnalysis;
-using AndroidX.Core.Content;
 using Daldetro.Dalvalia.Droid.Services.PopupAnchor;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
 

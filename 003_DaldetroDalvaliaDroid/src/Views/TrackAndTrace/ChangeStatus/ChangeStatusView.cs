@@ -10,7 +10,6 @@ using Daldetro.Dalvalia.Core.ViewModels.TrackAndTrace;
 using Daldetro.Dalvalia.Core.ViewModels.TrackAndTrace.ChangeStatus;
 using Daldetro.Dalvalia.Droid.Controls;
 using Daldetro.Dalvalia.Droid.Services.PopupAnchor;
-using Google.Android.Material.Tabs;
 using Sharpnado.Tasks;
 using static Android.Views.View;
 
