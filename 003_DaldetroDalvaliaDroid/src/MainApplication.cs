@@ -1,4 +1,5 @@
 using System;
+using Acr.UserDialogs;
 using Android.App;
 using Android.Runtime;
 using Daldetro.Dalvalia.Core;
@@ -15,6 +16,13 @@ namespace Daldetro.Dalvalia.Droid
     {
         public MainApplication(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+        }
+
+        public override void OnCreate()
+        {
+            base.OnCreate();
+            // The dialogs need the application before Setup registers UserDialogs.Instance.
+            UserDialogs.Init(this);
         }
     }
 }

@@ -35,6 +35,12 @@ public class UserDialogs : IUserDialogs
 {
     public static UserDialogs Instance { get; } = new();
 
+    /// <summary>On Android, hands the dialogs the application whose activities show them; the
+    /// console needs none.</summary>
+    public static void Init(Android.App.Application application)
+    {
+    }
+
     private readonly object _lock = new();
     private TaskCompletionSource<string>? _pending;
 

@@ -23,4 +23,9 @@ public class Application : Android.Content.Context
         : base(javaReference, transfer)
     {
     }
+
+    /// <summary>Android calls this once the application is made, before the first activity.</summary>
+    public virtual void OnCreate()
+    {
+    }
 }
