@@ -36,7 +36,7 @@ public class PincodeModel : MvxNotifyPropertyChanged
             {
                 value = value.Substring(0, _maxLength);
             }
-            _value = value;
+            _value = value ?? string.Empty;
             // Raises changes on every property, because all the FieldN flags and values depend on
             // _value.
             RaiseAllPropertiesChanged();
