@@ -54,8 +54,10 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Main.AddItem
             {
                 // The result must be set before closing so the caller awaiting Navigate receives
                 // the department.
-                CloseCompletionSource.SetResult(result.Data);
-                await NavigationService.Close(this);
+                if (CloseCompletionSource.TrySetResult(result.Data))
+                {
+                    await NavigationService.Close(this);
+                }
             }
             else
             {
