@@ -53,12 +53,15 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Main.AddItem
             {
                 // The barcode type is always reported as Product, even for a code that was typed
                 // by hand.
-                CloseCompletionSource.SetResult(new ProductLookup
+                if (!CloseCompletionSource.TrySetResult(new ProductLookup
                 {
                     Product = result.Data,
                     ScannedBarcode = code,
                     ScannedBarcodeType = BarcodeType.Product,
-                });
+                }))
+                {
+                    return;
+                }
                 await NavigationService.Close(this);
             }
             else
