@@ -82,7 +82,7 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Main.Order
             // A close before any sync attempt leaves the caller's task pending until ViewDestroy
             // cancels it.
             if (Result != null)
-                CloseCompletionSource?.SetResult(Result);
+                CloseCompletionSource?.TrySetResult(Result);
 
             base.CloseCommand.Execute();
         }
