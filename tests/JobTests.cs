@@ -346,10 +346,12 @@ public class JobTests : IClassFixture<JobTests.Server>
         Assert.Equal("my.scan.action", engine.CurrentProfile!.BroadcastAction);
 
         await device.Do("pick 4");
+        settings = await device.WaitFor<SettingsViewModel>();
         await device.Do("ResetScanEngineCommand");
         await device.Do("1");
         engine = (IntentWedgeScanEngine)Mvx.IoCProvider.Resolve<IScanEngineService>().CurrentScanEngine;
         Assert.NotEqual("my.scan.action", engine.CurrentProfile!.BroadcastAction);
+        Assert.Equal(engine.CurrentProfile.BroadcastAction, settings.SettingFields[0].Setting.Value);
     }
 
     [Fact]

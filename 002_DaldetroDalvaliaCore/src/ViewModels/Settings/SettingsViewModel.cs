@@ -119,6 +119,7 @@ public class SettingsViewModel : BaseViewModel
             _scanEngineService.ClearSettings();
             await ScanEngineHelper.ResolveScanEngine();
             await RaisePropertyChanged(() => CurrentScanEngine);
+            UpdateSettingFields();
         }
     }
 }
