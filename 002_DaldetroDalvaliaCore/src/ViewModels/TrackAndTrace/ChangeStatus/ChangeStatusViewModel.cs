@@ -342,6 +342,10 @@ namespace Daldetro.Dalvalia.Core.ViewModels.TrackAndTrace.ChangeStatus
 				{
 					ShowSignButton = modification.ItemContainerTrackingStatus.IsSignatureRequired;
 				}
+				else
+				{
+					_ = ShowItemContainerError(SelectedItemContainer.ScannedBarcode ?? SelectedItemContainer.Sscc, modificationRes.Message);
+				}
 			}
 		}
 
