@@ -66,7 +66,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Main.AddItem
             // Search or a hardware Enter key down, for example from a scanner in keyboard mode,
             // triggers the item lookup.
             if (e.ActionId == ImeAction.Search
-                || e.Event.Action == KeyEventActions.Down &&
+                || e.Event?.Action == KeyEventActions.Down &&
                 e.Event.KeyCode == Keycode.Enter)
             {
                 (this.Activity as BaseActivity<Core.ViewModels.Main.MainViewModel>)?.HideKeyboard(editTextItem);
@@ -84,7 +84,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Main.AddItem
         {
             // The quantity field commits on Done or Enter instead of search.
             if (e.ActionId == ImeAction.Done
-                || e.Event.Action == KeyEventActions.Down &&
+                || e.Event?.Action == KeyEventActions.Down &&
                 e.Event.KeyCode == Keycode.Enter)
             {
                 (this.Activity as BaseActivity<Core.ViewModels.Main.MainViewModel>)?.HideKeyboard(editTextQuantity);
