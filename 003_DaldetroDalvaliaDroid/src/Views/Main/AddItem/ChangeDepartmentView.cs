@@ -37,9 +37,9 @@ namespace Daldetro.Dalvalia.Droid.Views.Main.AddItem
         {
             // Handles both the IME search action and a hardware Enter key down. A barcode scanner
             // acting as a keyboard typically sends Enter. e.Event can be null for IME actions, so
-            // the search check must come first to short-circuit.
+            // it is checked for null before use.
             if (e.ActionId == ImeAction.Search
-                || e.Event.Action == KeyEventActions.Down &&
+                || e.Event != null && e.Event.Action == KeyEventActions.Down &&
                 e.Event.KeyCode == Keycode.Enter)
             {
                 // The keyboard is hidden before the lookup so it doesn't stay over the results.
