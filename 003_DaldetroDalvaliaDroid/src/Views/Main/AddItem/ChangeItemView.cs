@@ -38,7 +38,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Main.AddItem
             // Reacts to search or a hardware Enter key down. The search check comes first, so
             // e.Event is read only when it is not a search action.
             if (e.ActionId == ImeAction.Search
-                || e.Event.Action == KeyEventActions.Down &&
+                || e.Event != null && e.Event.Action == KeyEventActions.Down &&
                 e.Event.KeyCode == Keycode.Enter)
             {
                 HideKeyboard(editText);
