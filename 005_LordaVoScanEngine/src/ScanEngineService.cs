@@ -47,8 +47,11 @@ public class ScanEngineService : IScanEngineService
     {
         if (scanEngine != null)
         {
-            CurrentScanEngine?.Stop();
-            CurrentScanEngine?.Dispose();
+            if (!ReferenceEquals(CurrentScanEngine, scanEngine))
+            {
+                CurrentScanEngine?.Stop();
+                CurrentScanEngine?.Dispose();
+            }
             CurrentScanEngine = scanEngine;
             if (storeInPreferences)
             {
