@@ -109,8 +109,8 @@ public class ManualBarcodeViewModel : BaseViewModel<ManualBarcodeConfig, object>
                 {
                     // Returned as a ProductLookup with the scanned code and a product barcode
                     // type, unlike the customer case which returns the customer itself.
-                    CloseCompletionSource.SetResult(new ProductLookup { Product = product.Data, ScannedBarcode = code, ScannedBarcodeType = BarcodeType.Product});
-                    await NavigationService.Close(this);
+                    if (CloseCompletionSource.TrySetResult(new ProductLookup { Product = product.Data, ScannedBarcode = code, ScannedBarcodeType = BarcodeType.Product}))
+                        await NavigationService.Close(this);
                 }
                 else
                 {
@@ -126,8 +126,8 @@ public class ManualBarcodeViewModel : BaseViewModel<ManualBarcodeConfig, object>
                 {
                     // The result is set before closing so the caller gets the customer when the
                     // screen goes away.
-                    CloseCompletionSource.SetResult(dept.Data);
-                    await NavigationService.Close(this);
+                    if (CloseCompletionSource.TrySetResult(dept.Data))
+                        await NavigationService.Close(this);
                 }
                 else
                 {
@@ -141,8 +141,8 @@ public class ManualBarcodeViewModel : BaseViewModel<ManualBarcodeConfig, object>
                 var user = _userCacheService.LookupUser(code);
                 // Signing never fails: an unknown code is returned as typed, so a plain name can
                 // be entered.
-                CloseCompletionSource.SetResult(user.Success ? user.Data.Name : code);
-                await NavigationService.Close(this);
+                if (CloseCompletionSource.TrySetResult(user.Success ? user.Data.Name : code))
+                    await NavigationService.Close(this);
                 break;
             }
             default:
