@@ -491,7 +491,7 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Sync
             isClosing = true;
             // If there is no Result yet, the close source is left open and ViewDestroy cancels it
             // later.
-            if (Result != null) CloseCompletionSource?.SetResult(Result);
+            if (Result != null) CloseCompletionSource?.TrySetResult(Result);
             base.CloseCommand.Execute();
         }
     }
