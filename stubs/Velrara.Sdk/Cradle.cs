@@ -1,4 +1,4 @@
-// Stand-in for the Velrara device SDK's cradle types that 004_ComVelrara names but does not hold
+// Stand-in for the Velrara device SDK's cradle types that Com.Velrara names but does not hold
 // (InsertionState, Time, the CradleInsertionEventListener interface): peers of Java objects, which
 // here never exist.
 using Android.Runtime;

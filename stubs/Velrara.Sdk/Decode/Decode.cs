@@ -1,5 +1,5 @@
 // Stand-in for the Velrara device SDK's decoding types that the Velrara scan engine and
-// 004_ComVelrara call but 004 does not hold: BarcodeManager with its read listeners, the decode
+// Com.Velrara call but Com.Velrara does not hold: BarcodeManager with its read listeners, the decode
 // result, ScannerProperties with its keyboard and web wedge groups, SnapOcrUiCustomization. The
 // scanner is the device's, driven through Java: with no Java VM here, making a BarcodeManager or
 // editing the properties throws JavaVmUnavailableException, as on a device without the SDK.

@@ -1,4 +1,4 @@
-// Stand-in for the Velrara device SDK's configuration base types that 004_ComVelrara derives from
+// Stand-in for the Velrara device SDK's configuration base types that Com.Velrara derives from
 // or names but does not hold (Property and its numeric and text kinds, PropertyGroup, the
 // PropertyGetter interface, UsbWhitelistedDevice). Their values live on the device, in Java:
 // with no Java VM here, reading or writing one throws JavaVmUnavailableException.

@@ -1,5 +1,5 @@
-// Stand-in for the Velrara device SDK's device types that 004_ComVelrara and the Velrara scan engine
-// name but 004 does not hold: PersistenceType, the input mapping base types (MappingObject,
+// Stand-in for the Velrara device SDK's device types that Com.Velrara and the Velrara scan engine
+// name but Com.Velrara does not hold: PersistenceType, the input mapping base types (MappingObject,
 // KeyCodeEntry) and the system information (Device.Info.SYSTEM with its BarcodeScannerType). The
 // answers live on the device, in Java: with no Java VM here, asking throws
 // JavaVmUnavailableException, as on a device without the SDK.
