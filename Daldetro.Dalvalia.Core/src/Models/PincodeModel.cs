@@ -87,10 +87,10 @@ public class PincodeModel : MvxNotifyPropertyChanged
             Value = Value.Substring(0, Value.Length - 1);
     }
 
-    public void Add(string charr)
+    public void Add(string character)
     {
-        if (!string.IsNullOrEmpty(charr))
-            Value = Value + charr;
+        if (!string.IsNullOrEmpty(character))
+            Value = Value + character;
     }
 
     /// <summary>

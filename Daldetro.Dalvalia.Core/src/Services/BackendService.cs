@@ -219,8 +219,8 @@ public class BackendService
         {
             await _connectionService.ValidateAuthentication().IsSuccessOrThrow();
             var itemContainerTransaction = await _connectionService.DalvaliaApi.StartItemContainerTransaction();
-            var itemContainers = _mapper.Map<IList<ItemContainerTrackingModification>, IList<Contracts.ItemContainerTrackingModification>>(modifications);
-            var uploadRequest = new UploadRequest<Contracts.ItemContainerTrackingModification>(itemContainerTransaction.Id, itemContainers);
+            var lines = _mapper.Map<IList<ItemContainerTrackingModification>, IList<Contracts.ItemContainerTrackingModification>>(modifications);
+            var uploadRequest = new UploadRequest<Contracts.ItemContainerTrackingModification>(itemContainerTransaction.Id, lines);
             await _connectionService.DalvaliaApi.SendModifications(uploadRequest);
             await _connectionService.DalvaliaApi.CommitItemContainerTransaction(itemContainerTransaction.Id);
             return Result.SuccessResult();

@@ -37,7 +37,7 @@ namespace Daldetro.Dalvalia.Core.Services
             try
             {
                 await _connectionService.ValidateAuthentication().IsSuccessOrThrow();
-                var deps = new List<TDomain>();
+                var results = new List<TDomain>();
                 var done = false;
                 // Paging starts with no cursor and asks for 1000 items per page; every page is
                 // read under the same transaction id so the pages come from one consistent server
@@ -57,8 +57,8 @@ namespace Daldetro.Dalvalia.Core.Services
                     // empty non-null page with a cursor keeps paging.
                     if (response.Data != null)
                     {
-                        var gotDeps = response.Data.Select(d => _mapper.Map<TContract, TDomain>(d));
-                        deps.AddRange(gotDeps);
+                        var mappedResults = response.Data.Select(d => _mapper.Map<TContract, TDomain>(d));
+                        results.AddRange(mappedResults);
                         if (!string.IsNullOrEmpty(response.NextPageCursor))
                         {
                             // The same request object is reused, so only the cursor changes
@@ -72,11 +72,11 @@ namespace Daldetro.Dalvalia.Core.Services
                     }
                     else
                     {
-                        return Models.Result<List<TDomain>>.SuccessResult(deps);
+                        return Models.Result<List<TDomain>>.SuccessResult(results);
                     }
                 }
 
-                return Models.Result<List<TDomain>>.SuccessResult(deps);
+                return Models.Result<List<TDomain>>.SuccessResult(results);
 
             }
             catch (Exception e)

@@ -26,9 +26,9 @@ namespace Daldetro.Dalvalia.Core.Services
         public async Task<ClientKey> GetClient()
         {
             // A key that is not stored comes back as null, so a ClientKey may hold null values.
-            var clientKey = await SecureStorage.Default.GetAsync(CLIENTKEY_CLIENTID);
+            var clientId = await SecureStorage.Default.GetAsync(CLIENTKEY_CLIENTID);
             var secret = await SecureStorage.Default.GetAsync(CLIENTKEY_CLIENTSECRET);
-            return new ClientKey { ClientId = clientKey, ClientSecret = secret };
+            return new ClientKey { ClientId = clientId, ClientSecret = secret };
         }
 
         public void ClearAllData()

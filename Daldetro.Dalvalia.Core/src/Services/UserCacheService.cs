@@ -31,13 +31,13 @@ public class UserCacheService : BaseCacheService, IUserCacheService
     {
         // AlternativeId matches only when it is non-empty, so an empty code cannot select a user
         // who lacks one.
-        var resultProduct =
+        var resultUser =
             LookupData<User>(u => u.Code == code || (!string.IsNullOrEmpty(u.AlternativeId) && u.AlternativeId == code),
                 usersTable);
-        if (!resultProduct.Success || !resultProduct.Data.Any())
-            return Result<User>.FailedResult(resultProduct);
+        if (!resultUser.Success || !resultUser.Data.Any())
+            return Result<User>.FailedResult(resultUser);
 
-        return Result<User>.SuccessResult(resultProduct.Data.First());
+        return Result<User>.SuccessResult(resultUser.Data.First());
     }
     
     public Result<User> GetCurrentUser()

@@ -28,9 +28,9 @@ public interface ITrackAndTraceCacheService
     Result<Department> LookupDepartment(string code);
     #endregion
     #region Modifications
-    Result UpsertItemTrackingModification(ItemContainerTrackingModification container);
-    public Result DeleteItemTrackingModification(ItemContainerTrackingModification container);
-    Result UpsertItemTrackingModifications(List<ItemContainerTrackingModification> container);
+    Result UpsertItemTrackingModification(ItemContainerTrackingModification modification);
+    public Result DeleteItemTrackingModification(ItemContainerTrackingModification modification);
+    Result UpsertItemTrackingModifications(List<ItemContainerTrackingModification> modifications);
     Result<List<ItemContainerTrackingModification>> GetAllTrackingModifications();
     void ClearAllModifications();
     /// <summary>

@@ -256,7 +256,7 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Sync
                         // modifications are not sent in this run.
                         var replenishmentSendSuccess = await SendReplenishments();
                         if (!replenishmentSendSuccess) throw new SyncException(SEND_REPLENISHMENT_SYNC_EXCEPTION_MESSAGE);
-                        var modificationSendSuccess = await SendModifcations();
+                        var modificationSendSuccess = await SendModifications();
                         if (!modificationSendSuccess) throw new SyncException(SEND_MODIFICATIONS_SYNC_EXCEPTION_MESSAGE);
                         SetViewStyle?.Invoke(SyncViewLayoutStyle.SimpleSuccess);
                         Result = Result<SyncViewResultAction>.SuccessResult(new SyncViewResultAction());
@@ -268,7 +268,7 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Sync
                         Result = Result<SyncViewResultAction>.SuccessResult(new SyncViewResultAction());
                         break;
                     case SyncViewOptions.SyncModeType.SendModificationsAndShowOptions:
-                        var sendModificationsSuccess = await SendModifcations();
+                        var sendModificationsSuccess = await SendModifications();
                         if (!sendModificationsSuccess) throw new SyncException(SEND_MODIFICATIONS_SYNC_EXCEPTION_MESSAGE);
                         SetViewStyle?.Invoke(SyncViewLayoutStyle.Success);
                         Result = Result<SyncViewResultAction>.SuccessResult(new SyncViewResultAction());
@@ -400,11 +400,11 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Sync
             }
 
             StatusLabel = "Downloaden statussen";
-            var itemContainerTrackingStatusessResult = await _backendService.GetItemContainerTrackingStatuses(transactionResult.Data);
-            if (itemContainerTrackingStatusessResult != null && itemContainerTrackingStatusessResult.Success)
+            var itemContainerTrackingStatusesResult = await _backendService.GetItemContainerTrackingStatuses(transactionResult.Data);
+            if (itemContainerTrackingStatusesResult != null && itemContainerTrackingStatusesResult.Success)
             {
                 _trackAndTraceCacheService.ClearAllItemContainerTrackingStatuses();
-                _trackAndTraceCacheService.InsertItemContainerTrackingStatuses(itemContainerTrackingStatusessResult.Data);
+                _trackAndTraceCacheService.InsertItemContainerTrackingStatuses(itemContainerTrackingStatusesResult.Data);
             }
             else
             {
@@ -451,7 +451,7 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Sync
             return false;
         }
 
-        private async Task<bool> SendModifcations()
+        private async Task<bool> SendModifications()
         {
             StatusLabel = "Statuswijzigingen controleren";
             var modificationsResult = _trackAndTraceCacheService.GetAllTrackingModifications();

@@ -105,9 +105,9 @@ namespace Daldetro.Dalvalia.Core.ViewModels.Order.Account
             var confirmed = await UserDialogs.ConfirmAsync("Dit apparaat ontkoppelen?", null, "Ja", "Nee");
             if (confirmed)
             {
-                // After the reset the scan book is shown only for non-demo devices.
-                var showScanbook = !CurrentSettings.IsDemo;
-                await _connectionService.ClearAllDataAndRestart(showScanbook);
+                // The device is deleted on the server only for non-demo devices.
+                var deleteDevice = !CurrentSettings.IsDemo;
+                await _connectionService.ClearAllDataAndRestart(deleteDevice);
             }
         }
     }

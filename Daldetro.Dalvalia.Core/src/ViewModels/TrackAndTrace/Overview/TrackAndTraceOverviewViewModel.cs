@@ -43,7 +43,7 @@ public class TrackAndTraceOverviewViewModel : BaseMultiSelectViewModel, ITabView
     {
         await Execution.Try(() =>
         {
-            var orderItemViewList = new List<object>();
+            var modificationViewList = new List<object>();
 
             // On failure this yields null and the view list stays empty.
             _modifications = _trackAndTraceService.GetAllTrackingModifications().GetDataOnSuccess();
@@ -52,21 +52,21 @@ public class TrackAndTraceOverviewViewModel : BaseMultiSelectViewModel, ITabView
             {
                 // Sorting before grouping keeps the newest modification first inside each
                 // department, and orders the groups by their newest item.
-                var orderItemGroups =
+                var modificationGroups =
                     _modifications
                         .OrderByDescending(o => o.CreatedAt)
                         .GroupBy(i => i.ItemContainer.DepartmentCode);
                         
-                foreach (var itemGroup in orderItemGroups)
+                foreach (var itemGroup in modificationGroups)
                 {
                     // Each department header is followed by its own modifications in one flat
                     // list.
-                    orderItemViewList.Add(GetDepartmentViewForItemGroup(itemGroup.ToList()));
-                    orderItemViewList.AddRange(itemGroup.Select(i => new ItemContainerTrackingModificationView { Modification = i }));
+                    modificationViewList.Add(GetDepartmentViewForItemGroup(itemGroup.ToList()));
+                    modificationViewList.AddRange(itemGroup.Select(i => new ItemContainerTrackingModificationView { Modification = i }));
                 }
             }
 
-            GroupedItems = orderItemViewList;
+            GroupedItems = modificationViewList;
         }, ExecutionPolicy.Default);
 
         // Reloaded items have no selection, so selection mode is left.
