@@ -80,9 +80,9 @@ public abstract class ScanEngineBase : IScanEngine
         if (!IsInitialized)
             throw new ScanEngineException("Scan engine is not initialized yet. Call Initialize() method before calling OnScan()");
 
-        var bla = new IScanListener[ScanListeners.Count];
-        ScanListeners.CopyTo(bla);
-        foreach (var scanListener in bla)
+        var listenersSnapshot = new IScanListener[ScanListeners.Count];
+        ScanListeners.CopyTo(listenersSnapshot);
+        foreach (var scanListener in listenersSnapshot)
         {
             scanListener.OnScan(scan);
         }

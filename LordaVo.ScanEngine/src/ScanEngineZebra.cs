@@ -10,7 +10,7 @@ using Debug = System.Diagnostics.Debug;
 using Exception = Java.Lang.Exception;
 using Handler = Android.OS.Handler;
 using Looper = Android.OS.Looper;
-using ObjectC = Java.Lang.Object;
+using JavaObject = Java.Lang.Object;
 using Scanner = Symbol.XamarinEMDK.Barcode.Scanner;
 
 namespace LordaVo.ScanEngine
@@ -59,7 +59,7 @@ namespace LordaVo.ScanEngine
       _zebraScannerManager = null;
     }
 
-    private class ZebraScannerManager : ObjectC, EMDKManager.IEMDKListener
+    private class ZebraScannerManager : JavaObject, EMDKManager.IEMDKListener
     {
       private EMDKManager? _emdkManager;
       private BarcodeManager? _barcodeManager;

@@ -33,7 +33,7 @@ var seedOptions = new JsonSerializerOptions
     Converters = { new JsonStringEnumConverter() },
 };
 var tenants = JsonSerializer.Deserialize<Seed>(File.ReadAllText(seedPath), seedOptions).Tenants;
-var now0 = DateTime.UtcNow;
+var startedAt = DateTime.UtcNow;
 foreach (var t in tenants)
 {
     // PINs are hashed the way the app verifies them: PBKDF2 (SHA-1), 16-byte salt, 32-byte key, 1000 rounds.
@@ -48,7 +48,7 @@ foreach (var t in tenants)
         };
     }).ToList();
     if (!string.IsNullOrEmpty(t.DataTransactionId))
-        t.Data = new DataTransaction(t.DataTransactionId, true, now0);
+        t.Data = new DataTransaction(t.DataTransactionId, true, startedAt);
 }
 Console.WriteLine($"Seed {seedPath}: {tenants.Count} tenants; token lifetime {lifetime} s");
 

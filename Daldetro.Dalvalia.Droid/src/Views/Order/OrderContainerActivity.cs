@@ -80,13 +80,13 @@ namespace Daldetro.Dalvalia.Droid.Views.Order
             _viewPager = FindViewById<ViewPager>(Resource.Id.viewPager);
             if (_viewPager != null)
             {
-                var toListChildFragmentViewModels = new List<MvxViewPagerFragmentInfo>()
+                var fragments = new List<MvxViewPagerFragmentInfo>()
                     {
                         new MvxViewPagerFragmentInfo("toevoegen", "toevoegen", typeof(AddItemView), new MvxViewModelInstanceRequest(orderAddItemVM)),
                         new MvxViewPagerFragmentInfo("bestelling", "bestelling", typeof(OrderOverviewView), new MvxViewModelInstanceRequest(new OrderOverviewViewModel(cacheService))),
                     };
 
-                _viewPager.Adapter = new MvxCachingFragmentStatePagerAdapter(SupportFragmentManager, toListChildFragmentViewModels);
+                _viewPager.Adapter = new MvxCachingFragmentStatePagerAdapter(SupportFragmentManager, fragments);
             }
 
             // Have to register after assigning Adapter

@@ -49,12 +49,12 @@ namespace Daldetro.Dalvalia.Droid.Views.Setup
         /// </summary>
         private void editText_EditorAction(object sender, TextView.EditorActionEventArgs e)
         {
-            var handled =
+            var enterKeyDown =
                 e.Event != null &&
                 e.Event.Action == KeyEventActions.Down &&
                 e.Event.KeyCode == Keycode.Enter;
 
-            if (e.ActionId == Android.Views.InputMethods.ImeAction.Done || handled)
+            if (e.ActionId == Android.Views.InputMethods.ImeAction.Done || enterKeyDown)
             {
                 _editText?.HideKeyboard();
 

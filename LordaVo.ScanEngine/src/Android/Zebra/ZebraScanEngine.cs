@@ -56,9 +56,9 @@ public class ZebraScanEngine : AndroidScanEngineBase
                 }
             }
             // This will be throw if the EMDK Manager service is not activated.
-            catch (Java.Lang.Exception message)
+            catch (Java.Lang.Exception exception)
             {
-                throw new ScanEngineException("Error while initializing the Zebra ScanEngine. Are you missing the <uses-library> tag in the manifest?", message);
+                throw new ScanEngineException("Error while initializing the Zebra ScanEngine. Are you missing the <uses-library> tag in the manifest?", exception);
             }
         }
 

@@ -106,7 +106,7 @@ namespace Daldetro.Dalvalia.Droid.Views.TrackAndTrace.ChangeStatus
         /// value keeps the default background. Used for both the item container field and the
         /// department field.
         /// </summary>
-        private static void generic_ItemContainerStyleUpdated(
+        private static void generic_StyleUpdated(
             VisualStyle visualStyle,
             EditText editText)
         {
@@ -139,7 +139,7 @@ namespace Daldetro.Dalvalia.Droid.Views.TrackAndTrace.ChangeStatus
                 return;
             }
 
-            generic_ItemContainerStyleUpdated(ViewModel.ItemContainerStyle, _editTextItemContainer);
+            generic_StyleUpdated(ViewModel.ItemContainerStyle, _editTextItemContainer);
         }
 
         private void ViewModel_DepartmentStyleUpdated(object sender, EventArgs e)
@@ -149,7 +149,7 @@ namespace Daldetro.Dalvalia.Droid.Views.TrackAndTrace.ChangeStatus
                 return;
             }
 
-            generic_ItemContainerStyleUpdated(ViewModel.DepartmentStyle, _editTextDepartment);
+            generic_StyleUpdated(ViewModel.DepartmentStyle, _editTextDepartment);
         }
 
         /// <summary>
