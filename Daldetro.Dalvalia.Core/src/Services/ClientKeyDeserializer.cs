@@ -16,7 +16,6 @@ public class ClientKeyDeserializer : IClientKeyDeserializer
     {
         var base64JsonBytes = Convert.FromBase64String(base64Data);
         var jsonString = Encoding.ASCII.GetString(base64JsonBytes);
-        var clientKey = JsonConvert.DeserializeObject<ClientKey>(jsonString);
-        return clientKey;
+        return JsonConvert.DeserializeObject<ClientKey>(jsonString);
     }
 }

@@ -181,8 +181,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order
                     GetViewModelFromIndex(currentIndex)?.LeaveTab();
                     _viewPager.SetCurrentItem(index, false);
 
-                    var viewModel = GetViewModelFromIndex(index);
-                    viewModel?.EnterTab();
+                    GetViewModelFromIndex(index)?.EnterTab();
                 }
                 return true;
             }

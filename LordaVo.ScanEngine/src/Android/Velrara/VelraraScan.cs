@@ -8,8 +8,6 @@ public class VelraraScan : BaseScan
 
     public static VelraraScan FromResult(IDecodeResult result)
     {
-        var obj = new VelraraScan() { Result = result, Barcode = result?.Text ?? string.Empty };
-
-        return obj;
+        return new VelraraScan() { Result = result, Barcode = result?.Text ?? string.Empty };
     }
 }

@@ -23,9 +23,7 @@ namespace Daldetro.Dalvalia.Droid.Views.Order.Overview
 
         public override int GetItemLayoutId(int fromViewType)
         {
-            var template = (OrderTemplate)fromViewType;
-
-            switch (template)
+            switch ((OrderTemplate)fromViewType)
             {
                 case OrderTemplate.order_header:
                     return Resource.Layout.rowitem_order_department;
